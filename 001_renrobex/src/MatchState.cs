@@ -1,0 +1,9 @@
+/// <summary>
+/// Bit flags: HasSymbolAndMatch equals HasSymbol | HasMatch.
+/// </summary>
+internal enum MatchState
+{
+    HasSymbol = 1,
+    HasMatch = 2,
+    HasSymbolAndMatch = 3
+}

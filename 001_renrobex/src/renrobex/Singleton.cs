@@ -1,0 +1,39 @@
+using System;
+
+namespace renrobex
+{
+public class Singleton<T> where T : class, new() {
+    private static object _syncobj = new object();
+    private static volatile T _instance;
+    /// <summary>
+    /// Double-checked locking. The lock is taken only while _instance is null, and the check is
+    /// repeated inside it so only one instance is created.
+    /// </summary>
+    public static T Instance {
+        get {
+            if (_instance == null)
+            {
+                System.Object obj = _syncobj;
+
+                System.Threading.Monitor.Enter(obj);
+                try
+                {
+                    if (_instance == null)
+
+                        _instance = new T();
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(obj);
+                }
+            }
+            return _instance;
+        }
+        // The assigned value is discarded. Setting always clears the instance, so the next get
+        // creates a fresh one.
+        set {
+            _instance = null;
+        }
+    }
+}
+}

@@ -1,0 +1,79 @@
+using GleyTDC;
+using renrobex;
+using UnityEngine;
+using Dreamteck.Splines;
+using UnityEngine.UI;
+
+public abstract class BasicTrap : StateMachine
+{
+    public Animator zombieAnimator;//zombie动画组件
+    public float tile_x = 0;
+    public float tile_y = 0;
+
+    public string GetTrapID()
+    {
+        // The ID is "x_y" of the tile, the same form P5_Move sends with GAME_EVENT_TRAP_UNABLE.
+        return tile_x + "_" + tile_y;
+    }
+
+    protected override void OnInit()
+    {
+        base.OnInit();
+
+        if (zombieAnimator == null)
+        {
+            zombieAnimator = gameObject.GetComponent<Animator>();
+        }
+    }
+
+    /// <summary>
+    /// 设置物体显示
+    /// </summary>
+    /// <param name="active"></param>
+    public void SetGameObjectActive(bool active)
+    {
+        // Repeat calls with the same state do nothing. On activation OnInit reruns before
+        // SetActive, so setup is redone each time the trap reappears.
+        if (gameObject.activeSelf != active)
+        {
+            if (active)
+            {
+                OnInit();
+            }
+            gameObject.SetActive(active);
+        }
+    }
+
+    public virtual void DOAction()
+    {
+        if (zombieAnimator != null)
+        {
+            zombieAnimator.Play("play");
+        }
+    }
+
+    public void StopAction()
+    {
+        if (zombieAnimator != null)
+        {
+            zombieAnimator.Play("idle");
+        }
+    }
+
+    public abstract void clean();
+
+    /// <summary>
+    /// Per-trap offset. The base returns 0 and subclasses override it.
+    /// </summary>
+    public virtual float GetTipDoIndexOffset()
+    {
+        return 0f;
+    }
+    /// <summary>
+    /// 注册状态
+    /// </summary>
+    protected override void OnRegister()
+    {
+
+    }
+}

@@ -1,0 +1,7 @@
+[System.Serializable]  
+public class IDS{
+	/// <summary>
+	/// Stays null until assigned.
+	/// </summary>
+	public string ids;
+}
