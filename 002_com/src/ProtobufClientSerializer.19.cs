@@ -150,7 +150,7 @@ public sealed partial class ProtobufClientSerializer : ProtoBuf.Meta.TypeModel
         // already had.
         if (num != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
         List<string> equip_list = obj.equip_list;
@@ -176,7 +176,7 @@ public sealed partial class ProtobufClientSerializer : ProtoBuf.Meta.TypeModel
             while (enumerator2.MoveNext())
             {
                 int current2 = enumerator2.Current;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 // A negative value written with WriteInt32 takes the full 10-byte varint form,
                 // while a value under 128 takes 1 byte.
                 ProtoBuf.ProtoWriter.WriteInt32(current2, dest);
@@ -191,14 +191,14 @@ public sealed partial class ProtobufClientSerializer : ProtoBuf.Meta.TypeModel
             while (enumerator2.MoveNext())
             {
                 int current3 = enumerator2.Current;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(current3, dest);
             }
         }
         int num2 = obj.finished_floor;
         if (num2 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
         }
         string dungeon_config_id = obj.dungeon_config_id;
@@ -279,7 +279,7 @@ public sealed partial class ProtobufClientSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                     // HasSubValue returns false once the packed block's length is used up. A
                     // zero-length block therefore adds nothing.
-                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
                         list2.Add(source.ReadInt32());
                     }
@@ -318,7 +318,7 @@ public sealed partial class ProtobufClientSerializer : ProtoBuf.Meta.TypeModel
                 if (source.WireType == ProtoBuf.WireType.String)
                 {
                     ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
                         list3.Add(source.ReadInt32());
                     }
@@ -485,7 +485,7 @@ public sealed partial class ProtobufClientSerializer : ProtoBuf.Meta.TypeModel
             while (enumerator.MoveNext())
             {
                 int current = enumerator.Current;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(current, dest);
             }
         }
@@ -496,7 +496,7 @@ public sealed partial class ProtobufClientSerializer : ProtoBuf.Meta.TypeModel
             while (enumerator.MoveNext())
             {
                 int current2 = enumerator.Current;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(current2, dest);
             }
         }
@@ -528,7 +528,7 @@ public sealed partial class ProtobufClientSerializer : ProtoBuf.Meta.TypeModel
                 if (source.WireType == ProtoBuf.WireType.String)
                 {
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
                         list.Add(source.ReadInt32());
                     }
@@ -564,7 +564,7 @@ public sealed partial class ProtobufClientSerializer : ProtoBuf.Meta.TypeModel
                 if (source.WireType == ProtoBuf.WireType.String)
                 {
                     ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
                         list2.Add(source.ReadInt32());
                     }
@@ -613,7 +613,7 @@ public sealed partial class ProtobufClientSerializer : ProtoBuf.Meta.TypeModel
         int reason = obj.reason;
         // Because the header is unconditional, a reason of 0 still costs 2 bytes: the tag 8 and
         // the varint 0.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(reason, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -678,7 +678,7 @@ public sealed partial class ProtobufClientSerializer : ProtoBuf.Meta.TypeModel
             while (enumerator.MoveNext())
             {
                 int current = enumerator.Current;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(current, dest);
             }
         }
@@ -689,7 +689,7 @@ public sealed partial class ProtobufClientSerializer : ProtoBuf.Meta.TypeModel
             while (enumerator.MoveNext())
             {
                 int current2 = enumerator.Current;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(current2, dest);
             }
         }
@@ -723,7 +723,7 @@ public sealed partial class ProtobufClientSerializer : ProtoBuf.Meta.TypeModel
                 if (source.WireType == ProtoBuf.WireType.String)
                 {
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
                         list.Add(source.ReadInt32());
                     }
@@ -757,7 +757,7 @@ public sealed partial class ProtobufClientSerializer : ProtoBuf.Meta.TypeModel
                 if (source.WireType == ProtoBuf.WireType.String)
                 {
                     ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
                         list2.Add(source.ReadInt32());
                     }
@@ -867,10 +867,10 @@ public sealed partial class ProtobufClientSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.renrobex.socket.netty.protocol.S2C_GetActivityReward), type);
         }
         int ranking_reward = obj.ranking_reward;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(ranking_reward, dest);
         int additional_reward = obj.additional_reward;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(additional_reward, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }

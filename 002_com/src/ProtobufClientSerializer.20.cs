@@ -135,7 +135,7 @@ public sealed partial class ProtobufClientSerializer : TypeModel
 				// Each element carries its own header, so times [5, 300] becomes 08 05 08 AC 02.
 				// Tag 8 is field 1 with varint type, and 300 needs two varint bytes. A negative
 				// value takes ten bytes, because int32 is sign-extended to 64 bits on the wire.
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(item, writer);
 			}
 		}
@@ -180,7 +180,7 @@ public sealed partial class ProtobufClientSerializer : TypeModel
 				// Packed block: HasSubValue stays true while bytes remain inside the length
 				// prefix, and EndSubItem returns the reader to the enclosing message.
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				while (ProtoReader.HasSubValue(WireType.Varint, reader))
+				while (ProtoReader.HasSubValue(WireType.Variant, reader))
 				{
 					list.Add(reader.ReadInt32());
 				}
@@ -283,7 +283,7 @@ public sealed partial class ProtobufClientSerializer : TypeModel
 			List<int> list2 = count;
 			foreach (int item2 in list2)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(item2, writer);
 			}
 		}
@@ -352,7 +352,7 @@ public sealed partial class ProtobufClientSerializer : TypeModel
 					break;
 				}
 				SubItemToken token2 = ProtoReader.StartSubItem(reader);
-				while (ProtoReader.HasSubValue(WireType.Varint, reader))
+				while (ProtoReader.HasSubValue(WireType.Variant, reader))
 				{
 					list3.Add(reader.ReadInt32());
 				}
@@ -408,7 +408,7 @@ public sealed partial class ProtobufClientSerializer : TypeModel
 		// count is always written, including zero, so a default count still sends 08 00. A reader
 		// therefore always receives field 1 from this writer.
 		int count = obj.count;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(count, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -549,7 +549,7 @@ public sealed partial class ProtobufClientSerializer : TypeModel
 			List<int> list2 = step;
 			foreach (int item2 in list2)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(item2, writer);
 			}
 		}
@@ -606,7 +606,7 @@ public sealed partial class ProtobufClientSerializer : TypeModel
 					break;
 				}
 				SubItemToken token2 = ProtoReader.StartSubItem(reader);
-				while (ProtoReader.HasSubValue(WireType.Varint, reader))
+				while (ProtoReader.HasSubValue(WireType.Variant, reader))
 				{
 					list3.Add(reader.ReadInt32());
 				}
@@ -657,7 +657,7 @@ public sealed partial class ProtobufClientSerializer : TypeModel
 			List<int> list2 = value;
 			foreach (int item2 in list2)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(item2, writer);
 			}
 		}
@@ -714,7 +714,7 @@ public sealed partial class ProtobufClientSerializer : TypeModel
 					break;
 				}
 				SubItemToken token2 = ProtoReader.StartSubItem(reader);
-				while (ProtoReader.HasSubValue(WireType.Varint, reader))
+				while (ProtoReader.HasSubValue(WireType.Variant, reader))
 				{
 					list3.Add(reader.ReadInt32());
 				}
@@ -824,7 +824,7 @@ public sealed partial class ProtobufClientSerializer : TypeModel
 		}
 		bool state = obj.state;
 		// state is written unconditionally. false goes out as 08 00 and true as 08 01.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(state, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}

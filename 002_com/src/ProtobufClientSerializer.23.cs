@@ -34,7 +34,7 @@ public sealed partial class ProtobufClientSerializer: TypeModel
             {
                 // The header for tag 1 with varint wire type is (1 << 3) | 0 = 8. Each element
                 // costs one header byte plus its value, so 5 is written as 0x08 0x05.
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 // int32 values are varints, and a negative value is sign-extended to 64 bits. For
                 // example, -1 takes ten bytes after its header.
                 ProtoWriter.WriteInt32(current, writer);
@@ -46,7 +46,7 @@ public sealed partial class ProtobufClientSerializer: TypeModel
         // Zero is never written, so to the reader a missing tag 2 must mean 0.
         if (server_time_ms != 0L)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             // For example, 1000 ms is written as 0x10 (tag 2, varint) followed by 0xE8 0x07. A
             // negative value takes ten bytes.
             ProtoWriter.WriteInt64(server_time_ms, writer);
@@ -1067,5 +1067,162 @@ public sealed partial class ProtobufClientSerializer: TypeModel
         // S2C_Message must implement IExtensible, or this explicit cast throws
         // InvalidCastException.
         ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+    /// <summary>
+    /// Reads one S2C_Message, the mirror of Write above: merges into obj when one is given,
+    /// otherwise creates it on the first field. Unknown tags are kept as extension data.
+    /// </summary>
+    private static S2C_Message Read(S2C_Message obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) { ProtoReader.NoteObject(obj = new S2C_Message(), reader); }
+            switch (num)
+            {
+                case 1:
+                    // Accepts both encodings of the repeated int: packed (wire type String) or one tag per value.
+                    if (reader.WireType == WireType.String) {
+                        SubItemToken packed = ProtoReader.StartSubItem(reader);
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader)) { obj.message_state.Add(reader.ReadInt32()); }
+                        ProtoReader.EndSubItem(packed, reader);
+                    } else {
+                        do { obj.message_state.Add(reader.ReadInt32()); } while (reader.TryReadFieldHeader(1));
+                    }
+                    break;
+                case 2:
+                    obj.server_time_ms = reader.ReadInt64();
+                    break;
+                case 3: { SubItemToken token = ProtoReader.StartSubItem(reader); protoPlayerDBVO val = Read(obj.sync_player_data, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.sync_player_data = val; } } break;
+                case 4: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_SyncActorDataMessage val = Read(obj.sync_actor_data, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.sync_actor_data = val; } } break;
+                case 5: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_HasPlayerJoinMessage val = Read(obj.has_player_join, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.has_player_join = val; } } break;
+                case 6: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_RemovePlayerMessage val = Read(obj.remove_player, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.remove_player = val; } } break;
+                case 7: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_ShowExpression val = Read(obj.show_expression, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.show_expression = val; } } break;
+                case 8: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_MakeDamage val = Read(obj.make_damage, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.make_damage = val; } } break;
+                case 9: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_RefreshMonster val = Read(obj.refresh_monster, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.refresh_monster = val; } } break;
+                case 10: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_AddMonster val = Read(obj.add_monster, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.add_monster = val; } } break;
+                case 11: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_RemoveMonster val = Read(obj.revmoe_monster, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.revmoe_monster = val; } } break;
+                case 12: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_Login_Finish val = Read(obj.login_finish, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.login_finish = val; } } break;
+                case 13: { SubItemToken token = ProtoReader.StartSubItem(reader); emptyMessage val = Read(obj.can_refresh_boss, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.can_refresh_boss = val; } } break;
+                case 14: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_OfflineReward val = Read(obj.offline_reward, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.offline_reward = val; } } break;
+                case 15: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_GetRoomList val = Read(obj.room_list, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.room_list = val; } } break;
+                case 16: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_DungeonsFinish val = Read(obj.dungeon_finish, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.dungeon_finish = val; } } break;
+                case 17: { SubItemToken token = ProtoReader.StartSubItem(reader); emptyMessage val = Read(obj.dungeons_plyaer_dead, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.dungeons_plyaer_dead = val; } } break;
+                case 18: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_ServerReturnTip val = Read(obj.server_return_tip, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.server_return_tip = val; } } break;
+                case 19: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_BuyItemReturn val = Read(obj.buy_item_return, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.buy_item_return = val; } } break;
+                case 20: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_GetDownloadList val = Read(obj.get_download_list, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.get_download_list = val; } } break;
+                case 21: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_GetDungeonsJoinCount val = Read(obj.get_dungeons_join_count, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.get_dungeons_join_count = val; } } break;
+                case 22:
+                    do { SubItemToken token = ProtoReader.StartSubItem(reader); obj.monster_drop_item.Add(Read((S2C_MonsterDropItem)null, reader)); ProtoReader.EndSubItem(token, reader); } while (reader.TryReadFieldHeader(22));
+                    break;
+                case 23: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_GetTutorialStep val = Read(obj.get_tutorial_step, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.get_tutorial_step = val; } } break;
+                case 24: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_EquipmentAlreadyDecompose val = Read(obj.equipment_already_decompose, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.equipment_already_decompose = val; } } break;
+                case 25: { SubItemToken token = ProtoReader.StartSubItem(reader); emptyMessage val = Read(obj.boss_dead, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.boss_dead = val; } } break;
+                case 26: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_QuickBattleReward val = Read(obj.quick_battle_reward, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.quick_battle_reward = val; } } break;
+                case 27: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_GetQuickBattleCount val = Read(obj.get_quick_battle_count, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.get_quick_battle_count = val; } } break;
+                case 28: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_NextPoint val = Read(obj.next_point, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.next_point = val; } } break;
+                case 29: { SubItemToken token = ProtoReader.StartSubItem(reader); emptyMessage val = Read(obj.enhance_success, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.enhance_success = val; } } break;
+                case 30: { SubItemToken token = ProtoReader.StartSubItem(reader); emptyMessage val = Read(obj.ping, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.ping = val; } } break;
+                case 31: { SubItemToken token = ProtoReader.StartSubItem(reader); emptyMessage val = Read(obj.wing_levelup_success, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.wing_levelup_success = val; } } break;
+                case 32: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_TeamUpdate val = Read(obj.team_update, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.team_update = val; } } break;
+                case 33: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_SendCreateRoomID val = Read(obj.send_create_room_id, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.send_create_room_id = val; } } break;
+                case 34: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_YouAreLevelRoom val = Read(obj.you_are_leave_room, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.you_are_leave_room = val; } } break;
+                case 35: { SubItemToken token = ProtoReader.StartSubItem(reader); emptyMessage val = Read(obj.backpack_expansion_success, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.backpack_expansion_success = val; } } break;
+                case 36: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_MatchingFinish val = Read(obj.matching_finish, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.matching_finish = val; } } break;
+                case 37: { SubItemToken token = ProtoReader.StartSubItem(reader); emptyMessage val = Read(obj.matching_success, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.matching_success = val; } } break;
+                case 38: { SubItemToken token = ProtoReader.StartSubItem(reader); emptyMessage val = Read(obj.team_already_battle, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.team_already_battle = val; } } break;
+                case 39: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_UpSkillLevel val = Read(obj.up_skill_level, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.up_skill_level = val; } } break;
+                case 40: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_Error val = Read(obj.error, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.error = val; } } break;
+                case 41: { SubItemToken token = ProtoReader.StartSubItem(reader); emptyMessage val = Read(obj.reincarnation_level_up, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.reincarnation_level_up = val; } } break;
+                case 42: { SubItemToken token = ProtoReader.StartSubItem(reader); emptyMessage val = Read(obj.skill_breach_success, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.skill_breach_success = val; } } break;
+                case 43: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_GetCultivationTimes val = Read(obj.get_cultivation_times, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.get_cultivation_times = val; } } break;
+                case 44: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_ExchangeEsoterica val = Read(obj.exchange_esoterica, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.exchange_esoterica = val; } } break;
+                case 45: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_UpdateGuildList val = Read(obj.update_guild_list, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.update_guild_list = val; } } break;
+                case 46: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_CreateOrJoinGuildSuccess val = Read(obj.create_guild_success, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.create_guild_success = val; } } break;
+                case 47: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_CreateOrJoinGuildSuccess val = Read(obj.join_guild_success, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.join_guild_success = val; } } break;
+                case 48: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_ReturnLoginRewardInfo val = Read(obj.return_login_reward_info, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.return_login_reward_info = val; } } break;
+                case 49: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_ReturnSpecialGiftInfo val = Read(obj.return_special_gift_info, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.return_special_gift_info = val; } } break;
+                case 50: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_SendBuyGuildStore val = Read(obj.send_guild_store, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.send_guild_store = val; } } break;
+                case 51: { SubItemToken token = ProtoReader.StartSubItem(reader); emptyMessage val = Read(obj.mosaic_esoterica_success, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.mosaic_esoterica_success = val; } } break;
+                case 52: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_SendBuyGuildStoreTime val = Read(obj.send_guild_store_time, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.send_guild_store_time = val; } } break;
+                case 53: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_RechargeTotalActivity val = Read(obj.recharge_total_activity, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.recharge_total_activity = val; } } break;
+                case 54: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_SendNewGuild val = Read(obj.send_new_guild, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.send_new_guild = val; } } break;
+                case 55: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_GuildReturnGuildLearnSkill val = Read(obj.return_guild_learn_skill, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.return_guild_learn_skill = val; } } break;
+                case 56: { SubItemToken token = ProtoReader.StartSubItem(reader); emptyMessage val = Read(obj.quit_guild_success, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.quit_guild_success = val; } } break;
+                case 57: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_ContributionEveryday val = Read(obj.contribution_everyday, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.contribution_everyday = val; } } break;
+                case 58: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_UpdateUserNameFinish val = Read(obj.update_user_name_finish, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.update_user_name_finish = val; } } break;
+                case 59: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_ReturnCombineReel val = Read(obj.return_combine_reel, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.return_combine_reel = val; } } break;
+                case 60: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_GuildLog val = Read(obj.guild_log, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.guild_log = val; } } break;
+                case 61: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_GuildDonateTime val = Read(obj.guild_donate_time, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.guild_donate_time = val; } } break;
+                case 62: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_UpgradeBuilding val = Read(obj.upgrade_building, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.upgrade_building = val; } } break;
+                case 63: { SubItemToken token = ProtoReader.StartSubItem(reader); protoGuildTowerInfoVO val = Read(obj.guild_tower_info, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.guild_tower_info = val; } } break;
+                case 64: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_RefineResult val = Read(obj.refine_result, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.refine_result = val; } } break;
+                case 65: { SubItemToken token = ProtoReader.StartSubItem(reader); protoGuildNPCInvadeInfoVO val = Read(obj.guild_npc_invade_info, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.guild_npc_invade_info = val; } } break;
+                case 66: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_RefineDungeonsFloor val = Read(obj.refine_dungeons_floor, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.refine_dungeons_floor = val; } } break;
+                case 67: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_RefineDungeonsFinish val = Read(obj.refine_dungeons_finish, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.refine_dungeons_finish = val; } } break;
+                case 68: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_ExchangeCurrencyReturn val = Read(obj.exchange_currency_return, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.exchange_currency_return = val; } } break;
+                case 69: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_ReturnRefineDungeons val = Read(obj.return_refine_dungeons, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.return_refine_dungeons = val; } } break;
+                case 70: { SubItemToken token = ProtoReader.StartSubItem(reader); protoMiningVO val = Read(obj.mining_vo, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.mining_vo = val; } } break;
+                case 71: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_MiningLevelUp val = Read(obj.mining_level_up, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.mining_level_up = val; } } break;
+                case 72: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_HarvestMining val = Read(obj.harvest_mining, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.harvest_mining = val; } } break;
+                case 73: { SubItemToken token = ProtoReader.StartSubItem(reader); ptotoQuicklyFinishVO val = Read(obj.quickly_finish, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.quickly_finish = val; } } break;
+                case 74: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_ReturnMiningList val = Read(obj.return_mining_list, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.return_mining_list = val; } } break;
+                case 75: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_ServerInfoList val = Read(obj.server_info_list, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.server_info_list = val; } } break;
+                case 76: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_Notice val = Read(obj.login_notice, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.login_notice = val; } } break;
+                case 77: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_ResionList val = Read(obj.resion_list, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.resion_list = val; } } break;
+                case 78: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_ReturnFirstRechargeInfo val = Read(obj.first_recharge_info, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.first_recharge_info = val; } } break;
+                case 79: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_ReturnFirstRechargeReward val = Read(obj.first_recharge_reward, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.first_recharge_reward = val; } } break;
+                case 80: { SubItemToken token = ProtoReader.StartSubItem(reader); protoRechargeRewardInfo val = Read(obj.recharge_reward, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.recharge_reward = val; } } break;
+                case 81: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_ActivityOpenStateList val = Read(obj.activity_open_state_list, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.activity_open_state_list = val; } } break;
+                case 82: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_GetChannelName val = Read(obj.get_channel_name, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.get_channel_name = val; } } break;
+                case 83: { SubItemToken token = ProtoReader.StartSubItem(reader); emptyMessage val = Read(obj.update_friend_success, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.update_friend_success = val; } } break;
+                case 84: { SubItemToken token = ProtoReader.StartSubItem(reader); emptyMessage val = Read(obj.add_friend_success, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.add_friend_success = val; } } break;
+                case 85: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_MagicMission val = Read(obj.magic_mission, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.magic_mission = val; } } break;
+                case 86: { SubItemToken token = ProtoReader.StartSubItem(reader); emptyMessage val = Read(obj.magic_level_up_success, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.magic_level_up_success = val; } } break;
+                case 87: { SubItemToken token = ProtoReader.StartSubItem(reader); emptyMessage val = Read(obj.create_character_success, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.create_character_success = val; } } break;
+                case 88: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_PushMissionProgress val = Read(obj.push_mission_progress, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.push_mission_progress = val; } } break;
+                case 89: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_BossRankingList val = Read(obj.boss_ranking_list, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.boss_ranking_list = val; } } break;
+                case 90: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_RewardCount val = Read(obj.reward_count, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.reward_count = val; } } break;
+                case 91: { SubItemToken token = ProtoReader.StartSubItem(reader); emptyMessage val = Read(obj.reward_success, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.reward_success = val; } } break;
+                case 92: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_BossChallengeRankingList val = Read(obj.boss_challenge_ranking_list, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.boss_challenge_ranking_list = val; } } break;
+                case 93: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_WarSoul val = Read(obj.war_soul, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.war_soul = val; } } break;
+                case 94: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_WarSoulRank val = Read(obj.war_soul_rank, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.war_soul_rank = val; } } break;
+                case 95: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_NationalBossDungeonsData val = Read(obj.national_boss_data, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.national_boss_data = val; } } break;
+                case 96: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_NationalBossDungeonData val = Read(obj.national_boss_dungeon, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.national_boss_dungeon = val; } } break;
+                case 97: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_NationalBossDamageRanking val = Read(obj.national_boss_damage_list, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.national_boss_damage_list = val; } } break;
+                case 98: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_NationalBossKill val = Read(obj.national_boss_killer_list, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.national_boss_killer_list = val; } } break;
+                case 99: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_NationalBossReliveRemind val = Read(obj.boss_relive_remind, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.boss_relive_remind = val; } } break;
+                case 100: { SubItemToken token = ProtoReader.StartSubItem(reader); emptyMessage val = Read(obj.update_boss_relive_remind_success, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.update_boss_relive_remind_success = val; } } break;
+                case 101: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_NationalBossDungeonFinish val = Read(obj.national_boss_dungeon_finish, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.national_boss_dungeon_finish = val; } } break;
+                case 102: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_NationalBossDamageVO val = Read(obj.damage_vo, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.damage_vo = val; } } break;
+                case 103: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_NationalBossMyDamageVO val = Read(obj.my_boss_damage, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.my_boss_damage = val; } } break;
+                case 104: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_NationalBossDeadRemind val = Read(obj.national_boss_dead_remind, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.national_boss_dead_remind = val; } } break;
+                case 105: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_ConsortiaCampaignReward val = Read(obj.consortia_campaign_reward, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.consortia_campaign_reward = val; } } break;
+                case 106: { SubItemToken token = ProtoReader.StartSubItem(reader); emptyMessage val = Read(obj.artifact_success, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.artifact_success = val; } } break;
+                case 107: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_InvitingTeammatesList val = Read(obj.invited_player_list, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.invited_player_list = val; } } break;
+                case 108: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_InvitingYou val = Read(obj.inviting_you, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.inviting_you = val; } } break;
+                case 109: { SubItemToken token = ProtoReader.StartSubItem(reader); emptyMessage val = Read(obj.team_full, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.team_full = val; } } break;
+                case 110: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_AddMagicExperience val = Read(obj.add_magic_experience, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.add_magic_experience = val; } } break;
+                case 111: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_Version_Error val = Read(obj.version_error, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.version_error = val; } } break;
+                case 112: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_ChartList val = Read(obj.chart_list, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.chart_list = val; } } break;
+                case 113: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_PushPlayerDataByRanking val = Read(obj.push_player_data_by_ranking, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.push_player_data_by_ranking = val; } } break;
+                case 114: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_RestartTime val = Read(obj.restart_rime, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.restart_rime = val; } } break;
+                case 115: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_PropLess val = Read(obj.prop_less, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.prop_less = val; } } break;
+                case 116: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_ReturnPaymentMethod val = Read(obj.return_payment_method, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.return_payment_method = val; } } break;
+                case 117: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_EmailList val = Read(obj.email_list, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.email_list = val; } } break;
+                case 118: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_GetActivityReward val = Read(obj.get_activity_reward, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.get_activity_reward = val; } } break;
+                case 119: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_ActivityRankingRewardList val = Read(obj.activity_ranking_reward_list, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.activity_ranking_reward_list = val; } } break;
+                case 120: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_GetActivityReward val = Read(obj.activity_reward_success, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.activity_reward_success = val; } } break;
+                case 121: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_OpenBoxReward val = Read(obj.open_box_reward, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.open_box_reward = val; } } break;
+                case 122: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_ActivityEndTime val = Read(obj.activity_endtime, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.activity_endtime = val; } } break;
+                case 123: { SubItemToken token = ProtoReader.StartSubItem(reader); S2C_MonthCardInfo val = Read(obj.month_card_info, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.month_card_info = val; } } break;
+                case 124: { SubItemToken token = ProtoReader.StartSubItem(reader); emptyMessage val = Read(obj.get_month_card_reward_success, reader); ProtoReader.EndSubItem(token, reader); if (val != null) { obj.get_month_card_reward_success = val; } } break;
+                default:
+                    reader.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if (obj == null) { ProtoReader.NoteObject(obj = new S2C_Message(), reader); }
+        return obj;
     }
 }

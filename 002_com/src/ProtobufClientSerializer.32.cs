@@ -9,7 +9,7 @@ public sealed partial class ProtobufClientSerializer : TypeModel
 	/// apart from the cast. A key outside 0 to 233 returns null rather than throwing, so callers
 	/// must treat a null result as "no type for this key" and not as an empty message.
 	/// </summary>
-	protected internal override object Deserialize(int key, object value, ProtoReader source)
+	protected override object Deserialize(int key, object value, ProtoReader source)
 	{
 		// The keys run from 0 to 233 with no gaps. Types are listed in case-insensitive
 		// alphabetical order of their names: C2S requests first, then emptyMessage, then the proto

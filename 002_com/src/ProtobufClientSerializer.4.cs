@@ -45,7 +45,7 @@ public sealed partial class ProtobufClientSerializer : ProtoBuf.Meta.TypeModel {
         int characterIndex = message.character_index;
         // The tag byte is (3 << 3) | 0 = 0x18, the varint wire type, because the value is written
         // as a number rather than as a length-prefixed block.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         // Varint size grows with the value: 0 goes out as 0x18 0x00 and 300 as 0x18 0xAC 0x02. A
         // negative index is sign-extended to 64 bits and always takes ten bytes, so -1 costs
         // eleven bytes including its tag.

@@ -2,9 +2,8 @@ using ProtoBuf.Serializers;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
+using ProtoBuf.Meta;
 
-namespace ProtoBuf.Meta
-{
     public sealed partial class ProtobufClientSerializer
     : global::ProtoBuf.Meta.TypeModel
     {
@@ -566,4 +565,3 @@ namespace ProtoBuf.Meta
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
     }
-}

@@ -1,5 +1,4 @@
 using com.renrobex.socket.netty.protocol;
-namespace com.renrobex.socket.netty.protocol {
   #region Messages
   public sealed partial class ProtobufClientSerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
@@ -675,4 +674,3 @@ namespace com.renrobex.socket.netty.protocol {
     }
   }
   #endregion
-}

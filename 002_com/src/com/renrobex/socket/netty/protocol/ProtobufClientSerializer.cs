@@ -1,4 +1,4 @@
-namespace com.renrobex.socket.netty.protocol {
+using com.renrobex.socket.netty.protocol;
 
   public sealed partial class ProtobufClientSerializer : global::ProtoBuf.Meta.TypeModel {
 
@@ -439,4 +439,3 @@ namespace com.renrobex.socket.netty.protocol {
       global::ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
     }
   }
-}

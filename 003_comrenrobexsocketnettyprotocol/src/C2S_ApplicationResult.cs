@@ -1,0 +1,22 @@
+using System;
+using ProtoBuf;
+
+namespace com.renrobex.socket.netty.protocol
+{
+	[Serializable, ProtoContract(Name=@"C2S_ApplicationResult")]
+	public class C2S_ApplicationResult : IExtensible
+	{
+		private string _session_id;
+		[ProtoMember(1, IsRequired = true, Name=@"session_id", DataFormat = DataFormat.Default)]
+		public string session_id { get { return _session_id; } set { _session_id = value; } }
+		private string _guild_id;
+		[ProtoMember(2, IsRequired = true, Name=@"guild_id", DataFormat = DataFormat.Default)]
+		public string guild_id { get { return _guild_id; } set { _guild_id = value; } }
+		private int _result;
+		[ProtoMember(3, IsRequired = true, Name=@"result", DataFormat = DataFormat.TwosComplement)]
+		public int result { get { return _result; } set { _result = value; } }
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

@@ -1,0 +1,16 @@
+using System;
+using ProtoBuf;
+
+namespace com.renrobex.socket.netty.protocol
+{
+	[Serializable, ProtoContract(Name=@"C2S_ContributionEveryday")]
+	public class C2S_ContributionEveryday : IExtensible
+	{
+		private string _guild_id;
+		[ProtoMember(1, IsRequired = true, Name=@"guild_id", DataFormat = DataFormat.Default)]
+		public string guild_id { get { return _guild_id; } set { _guild_id = value; } }
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

@@ -1,0 +1,19 @@
+using System;
+using ProtoBuf;
+
+namespace com.renrobex.socket.netty.protocol
+{
+	[Serializable, ProtoContract(Name=@"C2S_ModifyNotice")]
+	public class C2S_ModifyNotice : IExtensible
+	{
+		private string _guild_id;
+		[ProtoMember(1, IsRequired = true, Name=@"guild_id", DataFormat = DataFormat.Default)]
+		public string guild_id { get { return _guild_id; } set { _guild_id = value; } }
+		private string _notice;
+		[ProtoMember(2, IsRequired = true, Name=@"notice", DataFormat = DataFormat.Default)]
+		public string notice { get { return _notice; } set { _notice = value; } }
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

@@ -1,0 +1,16 @@
+using System;
+using ProtoBuf;
+
+namespace com.renrobex.socket.netty.protocol
+{
+	[Serializable, ProtoContract(Name=@"C2S_StartDungeon")]
+	public class C2S_StartDungeon : IExtensible
+	{
+		private string _team_id;
+		[ProtoMember(1, IsRequired = true, Name=@"team_id", DataFormat = DataFormat.Default)]
+		public string team_id { get { return _team_id; } set { _team_id = value; } }
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}
