@@ -91,7 +91,7 @@ class GameStateMain : BasicState
         }
 
         // Row count of SKIN_ITEM. SetIndex uses it to keep the chosen skin in range.
-        skin_num = DEFINE.SKIN_ITEM.GetLength(0);
+        this.skin_num = DEFINE.SKIN_ITEM.GetLength(0);
         Singleton<UserDBManager>.Instance.UpdateGachaTime();
         home.game_model.SetActive(false);
         is_loading = false;

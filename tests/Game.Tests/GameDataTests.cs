@@ -1,0 +1,98 @@
+using System;
+using System.IO;
+using renrobex;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+    /// <summary>
+    /// The shipped config, a new user's first save, and the calendar-day rule of the daily resets.
+    /// </summary>
+    [Collection("Host")]
+    public class GameDataTests
+    {
+        public GameDataTests()
+        {
+            Host.Reset();
+            string dir = AppContext.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(dir, "004_part")))
+            {
+                dir = Path.GetDirectoryName(dir);
+            }
+            Host.ResourcesPath = Path.Combine(dir, "004_part", "Resources");
+            Host.PersistentDataPath = Directory.CreateTempSubdirectory("game-data-").FullName;
+            // The login this triggers must not leave the machine.
+            if (Environment.GetEnvironmentVariable("GAME_SERVER_URL") == null)
+            {
+                Environment.SetEnvironmentVariable("GAME_SERVER_URL", "http://127.0.0.1:9");
+            }
+        }
+
+        [Fact]
+        public void MapConfigDataManager_loads_the_shipped_maps_vip_levels_and_wheel()
+        {
+            MapConfigDataManager config = MapConfigDataManager.Instance;
+            config.Init();
+            SoundData.Instance.LoadDataFromResourcesFolder("sound");
+
+            Assert.Equal(2, config.GetChapterNum());
+            foreach (MapChapterConfigVO chapter in config.GetMapConfigDataVO().map_list)
+            {
+                Assert.Equal(8, chapter.map_list.Length);
+                foreach (MapLevelConfigVO level in chapter.map_list)
+                {
+                    Assert.True(SoundData.Instance.HasSound(level.bgm));
+                    Assert.All(level.map_data, row => Assert.Equal(5, row.Count));
+                    Assert.All(level.map_data, row => Assert.All(row, id => Assert.InRange(id, 0, 21)));
+                }
+            }
+            Assert.Equal(2, config.GetRecord(0, 0)[0]);
+            Assert.Same(config.GetMapConfigDataVO().map_unlimited[0], config.GetMapDataVo(1, 99));
+            Assert.Equal(3, config.GetVipDataVO(3).vip_level);
+            Assert.Equal(10, config.GetVipData().Count);
+            Assert.Equal(8, config.GetGachaRewardConfigData().Count);
+        }
+
+        // The type Game is hidden here by the namespace Game, so it is given by a field of that type.
+        static T AddComponent<T>(T of_type) where T : Component
+        {
+            return new GameObject(typeof(T).Name).AddComponent<T>();
+        }
+
+        [Fact]
+        public void UserDBManager_saves_a_new_user_at_login_and_reads_it_back_from_PlayerPrefs()
+        {
+            new GameObject("camera") { tag = "MainCamera" }.AddComponent<Camera>();
+            UserDBManager users = new UserDBManager();
+
+            users.InitUserData(2, AddComponent(users.game));
+            Assert.False(PlayerPrefs.HasKey("user_data"));
+            // The server's login reply.
+            Login login = new Login();
+            login.loginToken = "token-1";
+            users.LoginSuccess(Base64Util.Base64Encode(JsonUtility.ToJson(login)));
+
+            Assert.True(users.userIsOk);
+            Assert.Equal("token-1", AddUtils.SELRENIA_token());
+            UserDBVO saved = JsonUtility.FromJson<UserDBVO>(PlayerPrefs.GetString("user_data"));
+            Assert.Equal(users.userDBVO.user_id, saved.user_id);
+            Assert.Equal(new[] { 0, -1 }, saved.unlock_level_all_chapter);
+            Item skin = Assert.Single(saved.item_list);
+            Assert.Equal(DEFINE.SKIN_ITEM[0, 0], skin.id);
+            Assert.Equal(1, skin.num);
+        }
+
+        [Fact]
+        public void IsSameDate_splits_at_midnight_and_never_matches_unset_times()
+        {
+            long midnight = Utils.DateTimeToSecond(new DateTime(2024, 5, 2)) * 1000;
+            long now = Utils.GetCurrentMillisecond();
+
+            Assert.True(AddUtils.IsSameDate(midnight - 86400000, midnight - 1));
+            Assert.False(AddUtils.IsSameDate(midnight - 1, midnight));
+            Assert.False(AddUtils.IsSameDate(0, now));
+            Assert.False(AddUtils.IsSameDate(-1, now));
+        }
+    }
+}
