@@ -6,8 +6,8 @@ public static class DEFINE
 	public const string UIROOT = "UI Root";
 	public const string MainSceneName = "Main";
 
-	// Relives per run; not below the largest VIP each_round_relive.
-	public const int MAX_LIFE = 3;
+	// Relives per run: one relive, then the next death ends the run.
+	public const int MAX_LIFE = 1;
 	// VIP-exp videos per day (the VIP screen says 3).
 	public const int GET_DAY_TOP_VIP_EXP_NUM = 3;
 

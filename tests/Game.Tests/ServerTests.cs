@@ -1,0 +1,128 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Threading;
+using renrobex;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+    /// <summary>
+    /// UserDBManager's online calls (DEFINE.islocal is false) against the server stand-in, through the game's own
+    /// WWW requests (Game.SendHttpRequest) on frames driven by Host.Step.
+    /// </summary>
+    [Collection("Host")]
+    public class ServerTests : IDisposable
+    {
+        readonly string dir = Directory.CreateTempSubdirectory("server-").FullName;
+        readonly Server.GameServer server = new Server.GameServer();
+
+        public ServerTests()
+        {
+            server.Start(0, Path.Combine(dir, "server"));
+            Environment.SetEnvironmentVariable("GAME_SERVER_URL", "http://127.0.0.1:" + server.Port);
+        }
+
+        public void Dispose()
+        {
+            Host.Reset();
+            server.Stop();
+            Directory.Delete(dir, true);
+        }
+
+        static void StepUntil(Func<bool> done)
+        {
+            for (int i = 0; i < 500 && !done(); i++)
+            {
+                Thread.Sleep(10);
+                Host.Step(0.02f);
+            }
+            Assert.True(done());
+        }
+
+        // T is the type Game, which the namespace Game.Tests hides, taken from a field of that type.
+        static T Add<T>(T typed) where T : Component
+        {
+            return new GameObject("game").AddComponent<T>();
+        }
+
+        // A start of the game up to the point where the logo would let it go on (userIsOk). The game's
+        // states are paused, so only UserDBManager's requests run.
+        UserDBManager Launch()
+        {
+            Host.Reset();
+            Host.PersistentDataPath = Path.Combine(dir, "player");
+            // Game's states read Camera.main when Game wakes.
+            new GameObject("Camera") { tag = "MainCamera" }.AddComponent<Camera>();
+            Singleton<UserDBManager>.Instance = null;
+            UserDBManager user = UserDBManager.Instance;
+            var game = Add(user.game);
+            game.Pause();
+            user.InitUserData(2, game);
+            StepUntil(() => user.userIsOk);
+            return user;
+        }
+
+        // The request ShowTop10Rank sends, with its reply decoded as GetTop10RankSuccess does (Game.ShowTop10
+        // keeps only a flag).
+        RankResponse RankList(string imei)
+        {
+            RankData data = new RankData { page = 1, gameid = int.Parse(DEFINE.selreniaAppid), group = "world", imei = imei };
+            string content = Base64Util.Base64Encode(JsonUtility.ToJson(data));
+            Dictionary<string, string> headers = new Dictionary<string, string>
+            {
+                { "sVersion", "1024" }, { "pType", "2" }, { "content", content },
+                { "sign", AddUtils.SELRENIA_SIGN(content) }, { "p", AddUtils.SELRENIA_token() },
+            };
+            string reply = null;
+            UserDBManager.Instance.game.SendHttpRequest("https://info.game-backend.example/user/1328", headers, res => reply = res, () => reply = "failed");
+            StepUntil(() => reply != null);
+            Assert.NotEqual("failed", reply);
+            return JsonUtility.FromJson<RankResponse>(Base64Util.Base64DecodeUtf8(reply));
+        }
+
+        [Fact]
+        public void First_login_uploads_the_new_player_and_the_next_login_downloads_the_server_copy()
+        {
+            UserDBManager first = Launch();
+            string userId = first.userDBVO.user_id;
+            int diamond = first.userDBVO.diamond;
+            // The local copy drifts; the next start must take the server's.
+            UserDBVO local = JsonUtility.FromJson<UserDBVO>(PlayerPrefs.GetString("user_data"));
+            local.diamond = diamond + 100;
+            PlayerPrefs.SetString("user_data", JsonManager.JsonVoToString(local));
+            PlayerPrefs.Save();
+
+            // A returning player is ready only once GetDataSuccess has a saved copy from the server.
+            UserDBManager second = Launch();
+
+            Assert.NotSame(first, second);
+            Assert.Equal(userId, second.userDBVO.user_id);
+            Assert.Equal(diamond, second.userDBVO.diamond);
+        }
+
+        [Fact]
+        public void A_posted_score_is_in_the_rank_list_with_its_rank()
+        {
+            UserDBManager user = Launch();
+            string imei = DEFINE.selreniaAppid + user.userDBVO.user_id;
+
+            user.SaveUseScore(345);
+            // The score's request has no observable end; the list is asked again until it holds the score.
+            RankResponse ranks = RankList(imei);
+            for (int i = 0; i < 50 && ranks.myRank == 0; i++)
+            {
+                ranks = RankList(imei);
+            }
+
+            RankResponseImei mine = Assert.Single(ranks.imeiRanks);
+            Assert.Equal(imei, mine.imei);
+            Assert.Equal(345, mine.score);
+            Assert.Equal("cat", mine.name);
+            Assert.Equal(1, mine.ranking);
+            Assert.Equal(345, ranks.myScore);
+            Assert.Equal(1, ranks.myRank);
+        }
+    }
+}
