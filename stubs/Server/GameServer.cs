@@ -2,6 +2,8 @@
 // /user/1003 login, /user/1804 get data, /user/1803 save data, /user/1327 score, /user/1328 rank list.
 // Requests carry Base64 JSON in `content` (signed by `sign`, token in `p`); replies are Base64 JSON of the
 // game's own classes. Players, tokens and scores are kept in <dataDir>/store.json.
+// POST /protocol is the HTTP side of the protocol (renrobex.HttpNetConnection's posts): a C2S_Message in
+// protobuf, or in JSON when the Content-Type says so, answered as ProtocolServer answers it.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -10,6 +12,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
+using com.renrobex.socket.netty.protocol;
 using LitJson;
 using UnityEngine;
 
@@ -56,22 +59,22 @@ namespace Server
         void Answer(HttpListenerContext context)
         {
             int status = 200;
-            string body;
+            byte[] bytes;
             try
             {
-                body = Handle(context.Request.Url.AbsolutePath, Query(context.Request.RawUrl));
+                bytes = context.Request.Url.AbsolutePath == "/protocol" ? Protocol(context.Request)
+                    : Encoding.UTF8.GetBytes(Handle(context.Request.Url.AbsolutePath, Query(context.Request.RawUrl)));
             }
             catch (RequestError e)
             {
                 status = e.Status;
-                body = e.Message;
+                bytes = Encoding.UTF8.GetBytes(e.Message);
             }
             catch (Exception e)
             {
                 status = 500;
-                body = e.ToString();
+                bytes = Encoding.UTF8.GetBytes(e.ToString());
             }
-            byte[] bytes = Encoding.UTF8.GetBytes(body);
             try
             {
                 context.Response.StatusCode = status;
@@ -84,6 +87,46 @@ namespace Server
             {
                 // The client left or the server stopped.
             }
+        }
+
+        /// <summary>
+        /// A gzip body (HttpNetConnection sends no Content-Encoding) is unpacked, and its reply packed.
+        /// </summary>
+        static byte[] Protocol(HttpListenerRequest request)
+        {
+            MemoryStream input = new MemoryStream();
+            request.InputStream.CopyTo(input);
+            byte[] body = input.ToArray();
+            bool gzip = body.Length > 1 && body[0] == 0x1f && body[1] == 0x8b;
+            if (gzip)
+            {
+                body = ProtocolServer.Gunzip(body);
+            }
+            byte[] reply;
+            if (request.ContentType != null && request.ContentType.Contains("json"))
+            {
+                C2S_Message message = null;
+                try
+                {
+                    message = JsonMapper.ToObject<C2S_Message>(Encoding.UTF8.GetString(body ?? new byte[0]));
+                }
+                catch (Exception)
+                {
+                    // Not a C2S_Message in JSON: answered with `error`.
+                }
+                // Only the fields that the reply carries.
+                JsonData json = JsonMapper.ToObject(JsonMapper.ToJson(ProtocolServer.Reply(message)));
+                foreach (string key in json.Keys.Where(k => json[k] == null || json[k].IsArray && json[k].Count == 0).ToList())
+                {
+                    ((System.Collections.IDictionary)json).Remove(key);
+                }
+                reply = Encoding.UTF8.GetBytes(json.ToJson());
+            }
+            else
+            {
+                reply = ProtocolServer.Answer(new ProtobufClientSerializer(), body);
+            }
+            return gzip ? ProtocolServer.GzipBytes(reply) : reply;
         }
 
         /// <summary>

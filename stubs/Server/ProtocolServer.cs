@@ -100,9 +100,8 @@ namespace Server
         /// <summary>
         /// body is null when a gzip body did not unpack; that, like any undecodable or unknown request, gets `error`.
         /// </summary>
-        static byte[] Answer(ProtobufClientSerializer serializer, byte[] body)
+        internal static byte[] Answer(ProtobufClientSerializer serializer, byte[] body)
         {
-            S2C_Message reply = new S2C_Message();
             C2S_Message request = null;
             try
             {
@@ -115,6 +114,15 @@ namespace Server
             {
                 // protobuf-net throws several kinds for malformed input; all of them are "anything else".
             }
+            MemoryStream output = new MemoryStream();
+            serializer.Serialize(output, Reply(request));
+            return output.ToArray();
+        }
+
+        /// <summary>A `ping` gets `ping` and the server time; anything else, or no request, gets `error`.</summary>
+        internal static S2C_Message Reply(C2S_Message request)
+        {
+            S2C_Message reply = new S2C_Message();
             if (request != null && request.ping != null)
             {
                 reply.ping = new emptyMessage();
@@ -124,12 +132,10 @@ namespace Server
             {
                 reply.error = new S2C_Error { reason = NotUnderstood };
             }
-            MemoryStream output = new MemoryStream();
-            serializer.Serialize(output, reply);
-            return output.ToArray();
+            return reply;
         }
 
-        static byte[] Gunzip(byte[] body)
+        internal static byte[] Gunzip(byte[] body)
         {
             try
             {
@@ -146,7 +152,7 @@ namespace Server
             }
         }
 
-        static byte[] GzipBytes(byte[] data)
+        internal static byte[] GzipBytes(byte[] data)
         {
             MemoryStream output = new MemoryStream();
             using (GZipStream gzip = new GZipStream(output, CompressionMode.Compress))
