@@ -103,9 +103,11 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void A_posted_score_is_in_the_rank_list_with_its_rank()
+        public void A_posted_score_is_in_the_rank_list_with_its_rank_and_the_rank_calls_reach_the_game()
         {
             UserDBManager user = Launch();
+            // Game.ShowTop3 looks up the dead screen's share panel.
+            new GameObject("share").AddComponent<UIShare>().transform.parent = new GameObject(DEFINE.UIROOT).transform;
             string imei = DEFINE.selreniaAppid + user.userDBVO.user_id;
 
             user.SaveUseScore(345);
@@ -123,6 +125,10 @@ namespace Game.Tests
             Assert.Equal(1, mine.ranking);
             Assert.Equal(345, ranks.myScore);
             Assert.Equal(1, ranks.myRank);
+
+            user.ShowTop10Rank();
+            user.ShowNearest3Rank();
+            StepUntil(() => user.game.IsShowTop10() && user.game.IsShowTop3());
         }
     }
 }
