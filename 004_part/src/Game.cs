@@ -273,6 +273,7 @@ public class Game : StateMachine
                     {
                         vip.get_reward_ui.SetActive(false);
                     }
+                    GetState<GameStateMain>(GAME_STATE_MAIN).ResetVipList();
                 }
                 break;
             case 9:
@@ -2361,7 +2362,7 @@ public class Game : StateMachine
     public void JavaCallBackVideoError(string parm)
     {
         /////视频广告报错 要回退
-        if (watch_ad_index == 10)
+        if (index == 10)
         {
             GetState<GameStateGacha>(GAME_STATE_GACHA).can_wheel = true;
         }

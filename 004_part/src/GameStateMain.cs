@@ -415,6 +415,7 @@ class GameStateMain : BasicState
                 vip.panel.SetActive(false);
             }
         }
+        ResetDiomandsAndStarUI();
     }
 
     /// <summary>
@@ -778,6 +779,8 @@ class GameStateMain : BasicState
     {
         if (loginreward.gameObject != null)
         {
+            // Exit sets loginreward to null, so the delayed calls keep their own reference.
+            UILoginReward loginreward = this.loginreward;
             loginreward.btn_receive.gameObject.SetActive(false);
             loginreward.btn_skip.gameObject.SetActive(false);
             SingletonMonoBehaviour<InvokeDelegateManager>.Instance.InvokeDelegate(

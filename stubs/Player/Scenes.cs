@@ -63,6 +63,8 @@ namespace Player
             UIMission mission = root.Find("mission").GetComponent<UIMission>();
             mission.prefab_parent.gameObject.AddComponent<UIGrid>();
             mission.prefab_item.SetActive(false);
+            // The double-speed button is offered with speed_gob (a level with a star).
+            mission.btn_double_speed.transform.parent = mission.speed_gob.transform;
             root.Find("vip").GetComponent<UIVip>().vipitem.SetActive(false);
             root.Find("rank").GetComponent<UIRank>().rankItem.SetActive(false);
             Camera camera = BuildMap();

@@ -22,7 +22,7 @@ namespace Server
     {
         const int PageSize = 10;
         HttpListener listener;
-        Thread loop;
+        readonly object gate = new object();
         string storePath;
         Store store;
 
@@ -37,14 +37,19 @@ namespace Server
             listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + Port + "/");
             listener.Start();
-            // One request at a time, so Stop returns only after the request in hand (and its store write) is done.
-            loop = AcceptLoop.Start(listener.GetContext, Answer);
+            AcceptLoop.Start(listener.GetContext, Answer);
         }
 
+        /// <summary>
+        /// Returns once the request in hand (and its store write) is done. It does not wait for the accept thread:
+        /// a closed HttpListener does not always wake a thread blocked in GetContext.
+        /// </summary>
         public void Stop()
         {
-            listener.Close();
-            loop.Join();
+            lock (gate)
+            {
+                listener.Close();
+            }
         }
 
         static int FreePort()
@@ -56,7 +61,19 @@ namespace Server
             return port;
         }
 
+        // One request at a time.
         void Answer(HttpListenerContext context)
+        {
+            lock (gate)
+            {
+                if (listener.IsListening)
+                {
+                    Respond(context);
+                }
+            }
+        }
+
+        void Respond(HttpListenerContext context)
         {
             int status = 200;
             byte[] bytes;

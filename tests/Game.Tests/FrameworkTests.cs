@@ -11,7 +11,7 @@ using renrobex;
 using UnityEngine;
 using Xunit;
 
-namespace Game.Tests
+namespace GameTests
 {
     /// <summary>
     /// The framework's (001) jobs as a caller uses them, on frames driven by Host.Step.

@@ -4,7 +4,7 @@ using renrobex;
 using UnityEngine;
 using Xunit;
 
-namespace Game.Tests
+namespace GameTests
 {
     /// <summary>
     /// The shipped config, a new user's first save, and the calendar-day rule of the daily resets.
@@ -54,19 +54,13 @@ namespace Game.Tests
             Assert.Equal(8, config.GetGachaRewardConfigData().Count);
         }
 
-        // The type Game is hidden here by the namespace Game, so it is given by a field of that type.
-        static T AddComponent<T>(T of_type) where T : Component
-        {
-            return new GameObject(typeof(T).Name).AddComponent<T>();
-        }
-
         [Fact]
         public void UserDBManager_saves_a_new_user_at_login_and_reads_it_back_from_PlayerPrefs()
         {
             new GameObject("camera") { tag = "MainCamera" }.AddComponent<Camera>();
             UserDBManager users = new UserDBManager();
 
-            users.InitUserData(2, AddComponent(users.game));
+            users.InitUserData(2, new GameObject("Game").AddComponent<Game>());
             Assert.False(PlayerPrefs.HasKey("user_data"));
             // The server's login reply.
             Login login = new Login();

@@ -6,52 +6,18 @@ using Player;
 using UnityEngine;
 using Xunit;
 
-namespace Game.Tests
+namespace GameTests
 {
     /// <summary>
     /// The player's jobs, typed as a person plays them, through the player loop in-process against the server
     /// stand-in; the routes follow the shipped maps (004_part/Resources/map_config.json).
     /// </summary>
     [Collection("Host")]
-    public class PlayerTests : IDisposable
+    public class PlayerTests : PlayerSession
     {
-        readonly string dir = Directory.CreateTempSubdirectory("player-").FullName;
-        readonly Server.GameServer server = new Server.GameServer();
-        readonly PlayerHost player = new PlayerHost(false);
-        // Game.GAME_STATE_MAIN, the home screen (the namespace Game.Tests hides the type Game).
-        const string MainState = "GAME_STATE_LOADING";
-
         public PlayerTests()
         {
-            server.Start(0, Path.Combine(dir, "server"));
-            Environment.SetEnvironmentVariable("GAME_SERVER_URL", "http://127.0.0.1:" + server.Port);
-            player.Boot(PlayerHost.DefaultResources, Path.Combine(dir, "player"));
-        }
-
-        public void Dispose()
-        {
-            Host.Reset();
-            server.Stop();
-            Directory.Delete(dir, true);
-        }
-
-        // Runs typed commands; only `show` prints, and its last output is returned.
-        string Do(params string[] commands)
-        {
-            string shown = null;
-            foreach (string command in commands)
-            {
-                string output = player.Run(command);
-                if (command == "show")
-                {
-                    shown = output;
-                }
-                else
-                {
-                    Assert.Equal(string.Empty, output);
-                }
-            }
-            return shown;
+            Boot();
         }
 
         // The mouse x that steers the ball to world x (the playing state maps the screen onto x 0..-5.5).
@@ -74,17 +40,11 @@ namespace Game.Tests
             }
         }
 
-        // The logo waits for its bar and for the login, a real round trip to the server; then the new user's
-        // seven-day reward is skipped.
+        // The new user's seven-day reward is skipped.
         void Home()
         {
-            Do("wait 5");
-            for (int i = 0; i < 100 && player.Game.CurrentStateName != MainState; i++)
-            {
-                Thread.Sleep(50);
-                Do("wait 0.1");
-            }
-            Do("wait 1.5", "click sevenday/panel/btn_skip");
+            WaitForHome();
+            Do("click sevenday/panel/btn_skip");
         }
 
         [Fact]
@@ -93,7 +53,7 @@ namespace Game.Tests
             Assert.Contains("logo/progress_text: ", Do("wait 0.1", "show"));
             Home();
             string home = Do("show");
-            Assert.StartsWith("state: " + MainState, home);
+            Assert.StartsWith("state: " + Game.GAME_STATE_MAIN, home);
             Assert.Contains("home/panel/lab_demond: 0", home);
             Assert.Contains("home/panel/lab_model: 关卡模式", home);
         }

@@ -2,7 +2,7 @@ using System.IO;
 using com.renrobex.socket.netty.protocol;
 using Xunit;
 
-namespace Game.Tests
+namespace GameTests
 {
     public class ProtocolTests
     {

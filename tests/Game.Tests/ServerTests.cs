@@ -6,7 +6,7 @@ using renrobex;
 using UnityEngine;
 using Xunit;
 
-namespace Game.Tests
+namespace GameTests
 {
     /// <summary>
     /// UserDBManager's online calls (DEFINE.islocal is false) against the server stand-in, through the game's own
@@ -41,12 +41,6 @@ namespace Game.Tests
             Assert.True(done());
         }
 
-        // T is the type Game, which the namespace Game.Tests hides, taken from a field of that type.
-        static T Add<T>(T typed) where T : Component
-        {
-            return new GameObject("game").AddComponent<T>();
-        }
-
         // A start of the game up to the point where the logo would let it go on (userIsOk). The game's
         // states are paused, so only UserDBManager's requests run.
         UserDBManager Launch()
@@ -57,7 +51,7 @@ namespace Game.Tests
             new GameObject("Camera") { tag = "MainCamera" }.AddComponent<Camera>();
             Singleton<UserDBManager>.Instance = null;
             UserDBManager user = UserDBManager.Instance;
-            var game = Add(user.game);
+            Game game = new GameObject("game").AddComponent<Game>();
             game.Pause();
             user.InitUserData(2, game);
             StepUntil(() => user.userIsOk);
