@@ -8,15 +8,14 @@ using Xunit;
 namespace GameTests
 {
     /// <summary>
-    /// The player loop in-process against the server stand-in, as ./play joins them, for the tests that type commands.
+    /// The server stand-in on a free port, which the game's WWW requests reach through GAME_SERVER_URL.
     /// </summary>
-    public abstract class PlayerSession : IDisposable
+    public abstract class ServerSession : IDisposable
     {
-        protected readonly string dir = Directory.CreateTempSubdirectory("player-").FullName;
+        protected readonly string dir = Directory.CreateTempSubdirectory("game-").FullName;
         protected readonly Server.GameServer server = new Server.GameServer();
-        protected readonly PlayerHost player = new PlayerHost(false);
 
-        protected PlayerSession()
+        protected ServerSession()
         {
             server.Start(0, Path.Combine(dir, "server"));
             Environment.SetEnvironmentVariable("GAME_SERVER_URL", "http://127.0.0.1:" + server.Port);
@@ -28,6 +27,14 @@ namespace GameTests
             server.Stop();
             Directory.Delete(dir, true);
         }
+    }
+
+    /// <summary>
+    /// The player loop in-process against the server stand-in, as ./play joins them, for the tests that type commands.
+    /// </summary>
+    public abstract class PlayerSession : ServerSession
+    {
+        protected readonly PlayerHost player = new PlayerHost(false);
 
         // Starts the player on the saved data.
         protected void Boot()

@@ -13,24 +13,8 @@ namespace GameTests
     /// WWW requests (Game.SendHttpRequest) on frames driven by Host.Step.
     /// </summary>
     [Collection("Host")]
-    public class ServerTests : IDisposable
+    public class ServerTests : ServerSession
     {
-        readonly string dir = Directory.CreateTempSubdirectory("server-").FullName;
-        readonly Server.GameServer server = new Server.GameServer();
-
-        public ServerTests()
-        {
-            server.Start(0, Path.Combine(dir, "server"));
-            Environment.SetEnvironmentVariable("GAME_SERVER_URL", "http://127.0.0.1:" + server.Port);
-        }
-
-        public void Dispose()
-        {
-            Host.Reset();
-            server.Stop();
-            Directory.Delete(dir, true);
-        }
-
         static void StepUntil(Func<bool> done)
         {
             for (int i = 0; i < 500 && !done(); i++)
