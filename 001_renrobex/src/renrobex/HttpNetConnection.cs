@@ -11,7 +11,7 @@ namespace renrobex
 	/// </summary>
 	public class HttpNetConnection : SingletonMonoBehaviour<HttpNetConnection>
 	{
-		public const long TIME_OUT_SECOND = 30;
+		private const long TIME_OUT_SECOND = 30;
 
 		private Queue<NetRequestVO> queue = new Queue<NetRequestVO>();
 		private Dictionary<string, NetRequestVO> requestDic = new Dictionary<string, NetRequestVO>();
@@ -50,18 +50,23 @@ namespace renrobex
 			return requesting;
 		}
 
+		// A request leaves its list before its callback runs, so a callback that throws stalls nothing.
 		private void Update()
 		{
 			for (int i = requestingList.Count - 1; i >= 0; i--)
 			{
-				if (TryFinish(requestingList[i]))
+				NetRequestingWWWVO requesting = requestingList[i];
+				if (IsOver(requesting))
 				{
 					requestingList.RemoveAt(i);
+					CallBack(requesting);
 				}
 			}
-			if (queueRequesting != null && TryFinish(queueRequesting))
+			if (queueRequesting != null && IsOver(queueRequesting))
 			{
+				NetRequestingWWWVO requesting = queueRequesting;
 				queueRequesting = null;
+				CallBack(requesting);
 			}
 			if (queueRequesting == null && queue.Count > 0)
 			{
@@ -69,36 +74,30 @@ namespace renrobex
 			}
 		}
 
-		/// <summary>
-		/// Calls back and returns true once the request is done or has timed out.
-		/// </summary>
-		private bool TryFinish(NetRequestingWWWVO requesting)
+		private bool IsOver(NetRequestingWWWVO requesting)
 		{
+			return requesting.www.isDone || Utils.GetUTCCurrentSecond() - requesting.start_time > TIME_OUT_SECOND;
+		}
+
+		private void CallBack(NetRequestingWWWVO requesting)
+		{
+			NetRequestVO vo = requestDic[requesting.request_id];
+			requestDic.Remove(vo.id);
 			Request req;
-			if (requesting.www.isDone)
-			{
-				if (requesting.www.error != null)
-				{
-					req = HTTPClientData.GetLocalErrorRequest(requesting.www.error);
-				}
-				else
-				{
-					byte[] bytes = requestDic[requesting.request_id].use_gzip ? Utils.GZipToByteArray(requesting.www.bytes) : requesting.www.bytes;
-					req = bytes == null ? HTTPClientData.GetLocalErrorRequest("gzip") : HTTPClientData.GetLocalBytesRequest(bytes);
-				}
-			}
-			else if (Utils.GetUTCCurrentSecond() - requesting.start_time > TIME_OUT_SECOND)
+			if (!requesting.www.isDone)
 			{
 				req = HTTPClientData.GetLocalErrorRequest("time out");
 			}
+			else if (requesting.www.error != null)
+			{
+				req = HTTPClientData.GetLocalErrorRequest(requesting.www.error);
+			}
 			else
 			{
-				return false;
+				byte[] bytes = vo.use_gzip ? Utils.GZipToByteArray(requesting.www.bytes) : requesting.www.bytes;
+				req = bytes == null ? HTTPClientData.GetLocalErrorRequest("gzip") : HTTPClientData.GetLocalBytesRequest(bytes);
 			}
-			NetRequestVO vo = requestDic[requesting.request_id];
-			requestDic.Remove(vo.id);
 			vo.call_back(req._Status, req._Status == RequestResultType.COMPLETE ? (byte[])req._Result : null, vo.id);
-			return true;
 		}
 	}
 }
