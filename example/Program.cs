@@ -291,7 +291,7 @@ static class Program
 
 		new GameObject("analytics").AddComponent<AnalyticsEntry>();
 		Host.Step(Dt);
-		Console.WriteLine("AnalyticsEntry: Start called Umeng.Analytics.Start and SetLogEnabled(true) (no SDK headless); no GUI headless, so no scene button");
+		Console.WriteLine("AnalyticsEntry: started (Umeng is a stand-in that does nothing here; no GUI, so no scene button)");
 
 		new GameObject("test").AddComponent<test>().SaveUserData();
 		string saved = PlayerPrefs.GetString("test");

@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Text;
-using System.Threading;
-using System.Threading.Tasks;
 using com.renrobex.socket.netty.protocol;
 using renrobex;
 using UnityEngine;
@@ -37,16 +33,6 @@ namespace GameTests
             for (int i = 0; i < count; i++)
             {
                 Host.Step(Dt);
-            }
-        }
-
-        // Frames until done() holds, with time for network and worker threads (at most 5 s).
-        static void StepUntil(Func<bool> done)
-        {
-            for (int i = 0; i < 500 && !done(); i++)
-            {
-                Host.Step(Dt);
-                Thread.Sleep(10);
             }
         }
 
@@ -150,13 +136,13 @@ namespace GameTests
                 List<S2C_Message> replies = new List<S2C_Message>();
                 string id = SocketConnection.Instance.StartConnect("127.0.0.1", server.Port,
                     data => replies.Add((S2C_Message)model.Deserialize(new MemoryStream(data), null, typeof(S2C_Message))));
-                StepUntil(() => SocketConnection.Instance.IsSocketConnect(id));
+                ServerSession.StepUntil(() => SocketConnection.Instance.IsSocketConnect(id));
                 MemoryStream ping = new MemoryStream();
                 model.Serialize(ping, new C2S_Message { sessionID = "s", version = "1", ping = new emptyMessage() });
                 SocketConnection.Instance.Send(id, ping.ToArray(), false);
-                StepUntil(() => replies.Count == 1);
+                ServerSession.StepUntil(() => replies.Count == 1);
                 SocketConnection.Instance.Send(id, ping.ToArray(), true);
-                StepUntil(() => replies.Count == 2);
+                ServerSession.StepUntil(() => replies.Count == 2);
                 SocketConnection.Instance.CloseConnect(id);
                 long now = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
                 Assert.Equal(2, replies.Count);
@@ -172,36 +158,27 @@ namespace GameTests
         [Fact]
         public void HttpNetJsonConnection_posts_and_calls_back_once()
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            HttpListener listener = new HttpListener();
-            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-            listener.Start();
-            string server = Environment.GetEnvironmentVariable("GAME_SERVER_URL");
-            Environment.SetEnvironmentVariable("GAME_SERVER_URL", null);
+            string dir = Directory.CreateTempSubdirectory("http-").FullName;
+            Server.GameServer server = new Server.GameServer();
+            server.Start(0, dir);
+            string url = "http://127.0.0.1:" + server.Port;
+            Environment.SetEnvironmentVariable("GAME_SERVER_URL", url);
             try
             {
-                Task.Run(() =>
-                {
-                    HttpListenerContext context = listener.GetContext();
-                    string body = new StreamReader(context.Request.InputStream).ReadToEnd();
-                    byte[] reply = Encoding.UTF8.GetBytes(context.Request.HttpMethod + " " + context.Request.Url.AbsolutePath + " " + body);
-                    context.Response.OutputStream.Write(reply, 0, reply.Length);
-                    context.Response.Close();
-                });
                 List<(RequestResultType, string, string)> calls = new List<(RequestResultType, string, string)>();
-                string sent = HttpNetJsonConnection.Instance.SendPostRequest("http://127.0.0.1:" + port + "/score", "{\"score\":12}",
-                    (type, text, id) => calls.Add((type, text, id)), false);
-                StepUntil(() => calls.Count > 0);
+                string sent = HttpNetJsonConnection.Instance.SendPostRequest(url + "/protocol", "{\"sessionID\":\"s\",\"ping\":{}}",
+                    (type, text, id) => calls.Add((type, text, id)));
+                ServerSession.StepUntil(() => calls.Count > 0);
                 Frames(3);
-                Assert.Equal(new[] { (RequestResultType.COMPLETE, "POST /score {\"score\":12}", sent) }, calls);
+                (RequestResultType type, string text, string id) = Assert.Single(calls);
+                Assert.Equal((RequestResultType.COMPLETE, sent), (type, id));
+                Assert.Contains("\"ping\":{}", text);
             }
             finally
             {
-                Environment.SetEnvironmentVariable("GAME_SERVER_URL", server);
-                listener.Close();
+                server.Stop();
+                Environment.SetEnvironmentVariable("GAME_SERVER_URL", null);
+                Directory.Delete(dir, true);
             }
         }
 

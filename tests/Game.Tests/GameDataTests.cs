@@ -10,7 +10,7 @@ namespace GameTests
     /// The shipped config, a new user's first save, and the calendar-day rule of the daily resets.
     /// </summary>
     [Collection("Host")]
-    public class GameDataTests
+    public class GameDataTests : IDisposable
     {
         public GameDataTests()
         {
@@ -23,10 +23,14 @@ namespace GameTests
             Host.ResourcesPath = Path.Combine(dir, "004_part", "Resources");
             Host.PersistentDataPath = Directory.CreateTempSubdirectory("game-data-").FullName;
             // The login this triggers must not leave the machine.
-            if (Environment.GetEnvironmentVariable("GAME_SERVER_URL") == null)
-            {
-                Environment.SetEnvironmentVariable("GAME_SERVER_URL", "http://127.0.0.1:9");
-            }
+            Environment.SetEnvironmentVariable("GAME_SERVER_URL", "http://127.0.0.1:9");
+        }
+
+        public void Dispose()
+        {
+            Host.Reset();
+            Environment.SetEnvironmentVariable("GAME_SERVER_URL", null);
+            Directory.Delete(Host.PersistentDataPath, true);
         }
 
         [Fact]

@@ -25,7 +25,19 @@ namespace GameTests
         {
             Host.Reset();
             server.Stop();
+            Environment.SetEnvironmentVariable("GAME_SERVER_URL", null);
             Directory.Delete(dir, true);
+        }
+
+        // Frames until done() holds, with time for network and worker threads (at most 5 s).
+        internal static void StepUntil(Func<bool> done)
+        {
+            for (int i = 0; i < 500 && !done(); i++)
+            {
+                Thread.Sleep(10);
+                Host.Step(1f / 30f);
+            }
+            Assert.True(done());
         }
     }
 

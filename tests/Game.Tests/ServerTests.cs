@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Threading;
 using renrobex;
 using UnityEngine;
 using Xunit;
@@ -15,16 +14,6 @@ namespace GameTests
     [Collection("Host")]
     public class ServerTests : ServerSession
     {
-        static void StepUntil(Func<bool> done)
-        {
-            for (int i = 0; i < 500 && !done(); i++)
-            {
-                Thread.Sleep(10);
-                Host.Step(0.02f);
-            }
-            Assert.True(done());
-        }
-
         // A start of the game up to the point where the logo would let it go on (userIsOk). The game's
         // states are paused, so only UserDBManager's requests run.
         UserDBManager Launch()

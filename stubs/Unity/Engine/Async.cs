@@ -34,7 +34,6 @@ namespace UnityEngine
         private readonly Task<(byte[] body, string error)> response;
 
         public WWW(string url) : this(url, null, null) { }
-        public WWW(string url, byte[] postData) : this(url, postData, null) { }
         public WWW(string url, byte[] postData, Dictionary<string, string> headers) => response = Send(url, postData, headers);
 
         public bool isDone => response.IsCompleted;

@@ -12,7 +12,7 @@ namespace UnityEngine
         public static Camera main => Runtime.cameras.Find(c => !c.destroyed && c.gameObject.tag == "MainCamera" && c.gameObject.activeInHierarchy);
 
         public Rect rect { get; set; } = new Rect(0, 0, 1, 1);
-        public float orthographicSize { get; set; } = 5;
+        public float orthographicSize { get; set; }
 
         private float PixelWidth => rect.width * Screen.width;
         private float PixelHeight => rect.height * Screen.height;
@@ -89,7 +89,7 @@ namespace UnityEngine
         public bool loop { get; set; }
         public bool mute { get; set; }
         public float volume { get; set; } = 1;
-        public int priority { get; set; } = 128;
+        public int priority { get; set; }
         public bool isPlaying => playing && !paused && loop && clip != null;
 
         public void Play() => (playing, paused) = (true, false);
@@ -101,7 +101,8 @@ namespace UnityEngine
 
     public class Renderer : Component
     {
-        public Material sharedMaterial { get; set; }
+        // The art is a blank placeholder.
+        public Material sharedMaterial { get; } = new Material();
     }
 
     public sealed class MeshRenderer : Renderer { }

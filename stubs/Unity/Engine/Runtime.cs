@@ -280,6 +280,7 @@ namespace UnityEngine
             time = 0;
             frame = 0;
             Time.deltaTime = 0;
+            Input.mousePosition = Vector3.zero;
         }
     }
 }
