@@ -58,12 +58,13 @@ class GameStateChooseLevel : BasicState
 
         if (nextchapter)
         {
-            UIEventListener.Get(nextchapter.btn_unlock_chapter.gameObject).onClick = NextChapterOnClick;
+            UIEventListener.Get(nextchapter.btn_unlock_chapter.gameObject).onClick = UnLockChapter;
         }
         // Level items dispatch this event with their index; SetZhangjie raises it for the current
         // level so the detail panel fills in.
         Singleton<GameEventManager>.Instance.RegisterEvent<int>(DEFINE.GAME_EVENT_CHOOSE_LEVEL_ITEM, LevelItemOnClick, false);
         SetZhangjie();
+        CanUnlockChapter();
 
         // Runs after SetZhangjie so the new-skin prompt opens over a panel that is already filled
         // in.
@@ -162,6 +163,8 @@ class GameStateChooseLevel : BasicState
     }
     public void UnLockChapter(GameObject go)
     {
+        UnlockChapter();
+        nextchapter.panel.SetActive(false);
     }
 
     /// <summary>

@@ -80,10 +80,20 @@ namespace Player
                         Input.mousePosition = new Vector3(x, Input.mousePosition.y, 0);
                         return string.Empty;
                     case "ad":
-                        Game.RewardedVideoAdRewardedEvent("reward");
-                        return Frames(1);
                     case "ad-error":
-                        Game.JavaCallBackVideoError("error");
+                        if (!Host.VideoShowing)
+                        {
+                            return "no video is showing";
+                        }
+                        Host.VideoShowing = false;
+                        if (words[0] == "ad")
+                        {
+                            Game.RewardedVideoAdRewardedEvent("reward");
+                        }
+                        else
+                        {
+                            Game.JavaCallBackVideoError("error");
+                        }
                         return Frames(1);
                     case "show":
                         return Show();

@@ -7,6 +7,8 @@ namespace UnityEngine
     {
         public static string ResourcesPath;
         public static string PersistentDataPath;
+        // Set when the game asks the activity for a video; the host answers that video once.
+        public static bool VideoShowing;
 
         // One frame: scene activation, Start, FixedUpdate, triggers, Update, coroutines, LateUpdate, end-of-frame Destroy.
         public static void Step(float deltaTime)
@@ -26,7 +28,11 @@ namespace UnityEngine
 
         public static void RegisterScene(string name, Action build) => Runtime.scenes[name] = build;
 
-        // Destroys every object (DontDestroyOnLoad ones too, running OnDestroy), clears coroutines, scenes, time and loaded assets.
-        public static void Reset() => Runtime.Reset();
+        // Destroys every object (DontDestroyOnLoad ones too, running OnDestroy), clears coroutines, scenes, time, loaded assets and the video.
+        public static void Reset()
+        {
+            Runtime.Reset();
+            VideoShowing = false;
+        }
     }
 }

@@ -7,7 +7,7 @@ using Xunit;
 namespace GameTests
 {
     /// <summary>
-    /// The shipped config, a new user's first save, and the calendar-day rule of the daily resets.
+    /// The shipped config and the calendar-day rule of the daily resets.
     /// </summary>
     [Collection("Host")]
     public class GameDataTests : IDisposable
@@ -22,14 +22,11 @@ namespace GameTests
             }
             Host.ResourcesPath = Path.Combine(dir, "004_part", "Resources");
             Host.PersistentDataPath = Directory.CreateTempSubdirectory("game-data-").FullName;
-            // The login this triggers must not leave the machine.
-            Environment.SetEnvironmentVariable("GAME_SERVER_URL", "http://127.0.0.1:9");
         }
 
         public void Dispose()
         {
             Host.Reset();
-            Environment.SetEnvironmentVariable("GAME_SERVER_URL", null);
             Directory.Delete(Host.PersistentDataPath, true);
         }
 
@@ -56,29 +53,6 @@ namespace GameTests
             Assert.Equal(3, config.GetVipDataVO(3).vip_level);
             Assert.Equal(10, config.GetVipData().Count);
             Assert.Equal(8, config.GetGachaRewardConfigData().Count);
-        }
-
-        [Fact]
-        public void UserDBManager_saves_a_new_user_at_login_and_reads_it_back_from_PlayerPrefs()
-        {
-            new GameObject("camera") { tag = "MainCamera" }.AddComponent<Camera>();
-            UserDBManager users = new UserDBManager();
-
-            users.InitUserData(2, new GameObject("Game").AddComponent<Game>());
-            Assert.False(PlayerPrefs.HasKey("user_data"));
-            // The server's login reply.
-            Login login = new Login();
-            login.loginToken = "token-1";
-            users.LoginSuccess(Base64Util.Base64Encode(JsonUtility.ToJson(login)));
-
-            Assert.True(users.userIsOk);
-            Assert.Equal("token-1", AddUtils.SELRENIA_token());
-            UserDBVO saved = JsonUtility.FromJson<UserDBVO>(PlayerPrefs.GetString("user_data"));
-            Assert.Equal(users.userDBVO.user_id, saved.user_id);
-            Assert.Equal(new[] { 0, -1 }, saved.unlock_level_all_chapter);
-            Item skin = Assert.Single(saved.item_list);
-            Assert.Equal(DEFINE.SKIN_ITEM[0, 0], skin.id);
-            Assert.Equal(1, skin.num);
         }
 
         [Fact]

@@ -119,6 +119,23 @@ namespace GameTests
         }
 
         [Fact]
+        public void Next_chapter_is_unlocked_once_every_level_of_the_chapter_has_a_star()
+        {
+            for (int i = 0; i < User.stars_all_chapter[0].valueList.Count; i++)
+            {
+                User.stars_all_chapter[0].valueList[i] = 1;
+            }
+            Assert.Contains("nextchapter/panel/btn_unlock_chapter", Do("click home/panel/btn_start", "wait 0.6", "show"));
+            string chapter2 = Do("click nextchapter/panel/btn_unlock_chapter", "show");
+            Assert.Contains("prefab_item(Clone)[0]/label: 第9关", chapter2);
+            Assert.Contains("mission/panel/level_text: 2-1", chapter2);
+            Assert.DoesNotContain("locked", chapter2);
+            Assert.DoesNotContain("nextchapter/panel", chapter2);
+            Reboot();
+            Assert.DoesNotContain("mission/panel/locked", Do("click home/panel/btn_start", "wait 0.1", "click mission/panel/btn_next_chapter", "show"));
+        }
+
+        [Fact]
         public void Level_is_unlocked_by_video()
         {
             // As after winning level 1: level 2 may be unlocked.

@@ -127,11 +127,11 @@ namespace UnityEngine
         public static Vector3 mousePosition { get; set; }
     }
 
-    public enum RuntimePlatform { LinuxPlayer, Android }
+    public enum RuntimePlatform { Android }
 
     public static class Application
     {
-        public static RuntimePlatform platform => RuntimePlatform.LinuxPlayer;
+        public static RuntimePlatform platform => RuntimePlatform.Android;
         public static string persistentDataPath => Host.PersistentDataPath;
         // Loads at the start of the next frame.
         public static void LoadLevel(string name) => SceneManagement.SceneManager.LoadSceneAsync(name);
