@@ -14,6 +14,7 @@ using System.Text;
 using System.Threading;
 using com.renrobex.socket.netty.protocol;
 using LitJson;
+using renrobex;
 using UnityEngine;
 
 namespace Server
@@ -117,7 +118,7 @@ namespace Server
             bool gzip = body.Length > 1 && body[0] == 0x1f && body[1] == 0x8b;
             if (gzip)
             {
-                body = ProtocolServer.Gunzip(body);
+                body = Utils.GZipToByteArray(body);
             }
             byte[] reply;
             if (request.ContentType != null && request.ContentType.Contains("json"))
@@ -143,7 +144,7 @@ namespace Server
             {
                 reply = ProtocolServer.Answer(new ProtobufClientSerializer(), body);
             }
-            return gzip ? ProtocolServer.GzipBytes(reply) : reply;
+            return gzip ? Utils.ByteArrayToGZip(reply) : reply;
         }
 
         /// <summary>
@@ -205,7 +206,7 @@ namespace Server
             T value;
             try
             {
-                value = JsonUtility.FromJson<T>(Encoding.UTF8.GetString(Convert.FromBase64String(content)));
+                value = JsonUtility.FromJson<T>(Base64Util.Base64DecodeUtf8(content));
             }
             catch (Exception e)
             {
@@ -220,7 +221,7 @@ namespace Server
 
         static string Reply(object value)
         {
-            return Convert.ToBase64String(Encoding.UTF8.GetBytes(JsonUtility.ToJson(value)));
+            return Base64Util.Base64Encode(JsonUtility.ToJson(value));
         }
 
         string Player(Dictionary<string, string> query)

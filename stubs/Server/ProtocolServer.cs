@@ -6,11 +6,11 @@ using System;
 using System.Buffers.Binary;
 using System.Collections.Generic;
 using System.IO;
-using System.IO.Compression;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using com.renrobex.socket.netty.protocol;
+using renrobex;
 
 namespace Server
 {
@@ -71,10 +71,10 @@ namespace Server
                         break;
                     }
                     bool gzip = head[0] == Gzip;
-                    byte[] reply = Answer(serializer, gzip ? Gunzip(body) : body);
+                    byte[] reply = Answer(serializer, gzip ? Utils.GZipToByteArray(body) : body);
                     if (gzip)
                     {
-                        reply = GzipBytes(reply);
+                        reply = Utils.ByteArrayToGZip(reply);
                     }
                     byte[] frame = new byte[HeadSize + reply.Length];
                     frame[0] = head[0];
@@ -133,33 +133,6 @@ namespace Server
                 reply.error = new S2C_Error { reason = NotUnderstood };
             }
             return reply;
-        }
-
-        internal static byte[] Gunzip(byte[] body)
-        {
-            try
-            {
-                MemoryStream output = new MemoryStream();
-                using (GZipStream gzip = new GZipStream(new MemoryStream(body), CompressionMode.Decompress))
-                {
-                    gzip.CopyTo(output);
-                }
-                return output.ToArray();
-            }
-            catch (InvalidDataException)
-            {
-                return null;
-            }
-        }
-
-        internal static byte[] GzipBytes(byte[] data)
-        {
-            MemoryStream output = new MemoryStream();
-            using (GZipStream gzip = new GZipStream(output, CompressionMode.Compress))
-            {
-                gzip.Write(data, 0, data.Length);
-            }
-            return output.ToArray();
         }
     }
 }
