@@ -106,14 +106,17 @@ namespace renrobex
 				{
 					int num = mSocket.Receive(data, count, data.Length - count, SocketFlags.None);
 					if(num == 0)
+					{
+						CloseConnect();
 						return false;
+					}
 					count += num;
 				}
 			}
 			catch(Exception)
 			{
-				IsConneted = false;
 				CloseConnect();
+				IsConneted = false;
 				return false;
 			}
 			return true;
@@ -144,8 +147,8 @@ namespace renrobex
 					length |= (intBuffer [i] << ((i - 1) * 8));
 				}
 				if (length < 0) {
-					IsConneted = false;
 					CloseConnect();
+					IsConneted = false;
 					return;
 				}
 				byte[] versionByte;
