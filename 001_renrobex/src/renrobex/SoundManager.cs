@@ -160,7 +160,7 @@ namespace renrobex
 			AudioClip clip = GetAudioClip(soundvo);
 
 			PlayAudioClip (source, clip, soundvo, isSfxMute,delay);
-			if(!playingAudioID2Name.ContainsKey(id))
+			if(clip != null && !playingAudioID2Name.ContainsKey(id))
 				playingAudioID2Name.Add (id,clip.name);
 
 		}
