@@ -19,11 +19,13 @@ public class StringData : Singleton<StringData>
     private string[] languageString = null;
     private TrieFilter dirtyFilter = null;
     private Dictionary<string, string> cacheStringDict = null;
+    private bool loadedFromResources = false;
 	public StringData() {
         cacheStringDict = new Dictionary<string, string>();
 	}
     public void LoadDataFromResourcesFolder(string path, string[] languages) {
         languageString = languages;
+        loadedFromResources = true;
         stringpPath = path;
         if (data != null) {
             data.Clear();
@@ -45,6 +47,7 @@ public class StringData : Singleton<StringData>
     public void LoadData(string path, string[] languages)
     {
         languageString = languages;
+        loadedFromResources = false;
         stringpPath = path;
         // If the map file is missing, nothing changes and initialized keeps its value.
         if (FileSystem.IsFileExists(path + STRING_MAP_JSON_FILE))
@@ -155,7 +158,10 @@ public class StringData : Singleton<StringData>
             if (languageString != null)
             {
                 cacheStringDict.Clear(); 
-                LoadData(stringpPath, languageString);
+                if (loadedFromResources)
+                    LoadDataFromResourcesFolder(stringpPath, languageString);
+                else
+                    LoadData(stringpPath, languageString);
                 GameEventManager.Instance.DispatchEvent("EVENT_ON_LANGUAGE_CHANGE");
             }
         }
