@@ -53,7 +53,7 @@ public class TrieNode
 
         public void RemoveChild(char c)
         {
-            if (Child.ContainsKey(c))
+            if (Child != null && Child.ContainsKey(c))
             {
                 Child.Remove(c);
                 // Drops the empty dictionary, keeping the null-until-used rule.
