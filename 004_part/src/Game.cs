@@ -1915,8 +1915,7 @@ public class Game : StateMachine
     }
 
     /// <summary>
-    /// The inner loop looks up column i, not j, so the result depends only on whether that tile is
-    /// a P0_Empty. Without a P20 tile in the row it returns 4.
+    /// The row's upper bound for P20. Without a P20 tile in the row it returns 4.
     /// </summary>
     public int GetMaxX(int y)
     {
@@ -1927,7 +1926,7 @@ public class Game : StateMachine
             {
                 for (int j = i + 1; j < 5; j++)
                 {
-                    P0_Empty empty = GetTrap(i + "_" + y) as P0_Empty;
+                    P0_Empty empty = GetTrap(j + "_" + y) as P0_Empty;
                     if (empty == null)
                     {
                         return j - 1;
@@ -1948,9 +1947,9 @@ public class Game : StateMachine
             P20_MV_Land_2 trap = GetTrap(i + "_" + y) as P20_MV_Land_2;
             if (trap != null)
             {
-                for (int j = i - 1; j > 0; j--)
+                for (int j = i - 1; j >= 0; j--)
                 {
-                    P0_Empty empty = GetTrap(i + "_" + y) as P0_Empty;
+                    P0_Empty empty = GetTrap(j + "_" + y) as P0_Empty;
                     if (empty == null)
                     {
                         return j + 1;
