@@ -132,7 +132,8 @@ public class GameStateGacha : BasicState
 
         if (!has_get_reward)
         {
-            GachaSettlement();
+            GachaFinish();
+            gacha.gachareward.SetActive(false);
 
             has_get_reward = true;
         }
@@ -276,13 +277,13 @@ public class GameStateGacha : BasicState
             count += gacha_reward[i].weight;
         }
 
-        // The roll is an int from 0 to count-1. Because the test uses <=, a roll of 0 always takes
-        // the first entry.
+        // The roll is an int from 0 to count-1. Because the test uses <, each entry gets exactly
+        // as many rolls as its weight.
         float weight = UnityEngine.Random.Range(0, count);
 
         for (int i = 0; i < gacha_reward.Count; i++)
         {
-            if (weight <= gacha_reward[i].weight)
+            if (weight < gacha_reward[i].weight)
             {
                 return i;
             }
