@@ -19,6 +19,7 @@ class GameStateMain : BasicState
     private SkeletonAnimation spine_skin_store;
     private SkeletonAnimation spine_skin_choice;
     private SkeletonAnimation spine_type;
+    private bool is_vip_level_up_registered = false;
     /// <summary>
     /// The three animation lists are indexed by game.current_player_index, so each holds one entry
     /// per skin, four in all. The left/right handlers wrap that index within 0..3.
@@ -124,7 +125,11 @@ class GameStateMain : BasicState
 
         // LevelUP opens the VIP-up panel whenever the VIP level rises while this state is
         // registered.
-        Singleton<GameEventManager>.Instance.RegisterEvent(DEFINE.ON_VIP_LEVEL_UP, LevelUP, false);
+        if (!is_vip_level_up_registered)
+        {
+            Singleton<GameEventManager>.Instance.RegisterEvent(DEFINE.ON_VIP_LEVEL_UP, LevelUP, false);
+            is_vip_level_up_registered = true;
+        }
         int choose_index = game.current_player_index;
         int skin_num = DEFINE.SKIN_ITEM.GetLength(0);
         // Returning players start on a skin picked from what they own. The cool-skin check is
@@ -246,11 +251,9 @@ class GameStateMain : BasicState
     private void OnBtnLeftChangeClick(GameObject go)
     {
         AddUtils.PlayerSpineAnimation(spine_skin_choice, spine_skin_last[game.current_player_index], false);
-        // A further Complete handler is added to the spine state on every click.
-        spine_skin_choice.state.Complete += delegate (Spine.TrackEntry trackEntry)
-        {
-            AddUtils.PlayerSpineAnimation(spine_skin_choice, spine_skin_init[game.current_player_index], true);
-        };
+        // The Complete handler is attached to the spine state only once.
+        spine_skin_choice.state.Complete -= OnSkinChoiceComplete;
+        spine_skin_choice.state.Complete += OnSkinChoiceComplete;
         // Adding 3 modulo 4 steps back one skin with wrap-around: 0 becomes 3.
         game.ResetSkinChoose((game.current_player_index + 3) % 4);
     }
@@ -260,11 +263,14 @@ class GameStateMain : BasicState
         // Mirror of the left button. It plays the outgoing skin's animation, then moves forward
         // one skin with wrap-around: 3 becomes 0.
         AddUtils.PlayerSpineAnimation(spine_skin_choice, spine_skin_next[game.current_player_index], false);
-        spine_skin_choice.state.Complete += delegate (Spine.TrackEntry trackEntry)
-        {
-            AddUtils.PlayerSpineAnimation(spine_skin_choice, spine_skin_init[game.current_player_index], true);
-        };
+        spine_skin_choice.state.Complete -= OnSkinChoiceComplete;
+        spine_skin_choice.state.Complete += OnSkinChoiceComplete;
         game.ResetSkinChoose((game.current_player_index + 1) % 4);
+    }
+
+    private void OnSkinChoiceComplete(Spine.TrackEntry trackEntry)
+    {
+        AddUtils.PlayerSpineAnimation(spine_skin_choice, spine_skin_init[game.current_player_index], true);
     }
 
     /// <summary>
@@ -689,6 +695,10 @@ class GameStateMain : BasicState
 
     private void LevelUP()
     {
+        if (vipup == null)
+        {
+            return;
+        }
         // The panel is pre-set to the next level, capped, the same way as the VIP button. The
         // VIP-up popup opens only if it is not already open.
         currue_show_vip_level = Mathf.Min(Singleton<UserDBManager>.Instance.GetVipLevel() + 1, Singleton<MapConfigDataManager>.Instance.GetVipData().Count - 1);
