@@ -23,6 +23,7 @@ public class GameStatePlaying : BasicState
 	public UIGame uiGame;
 	
 	protected bool score_20000;
+	protected bool level_completed;
 
 	private float last_mouse_x;
 	protected int last_do_action_index = -1;
@@ -66,6 +67,7 @@ public class GameStatePlaying : BasicState
 		UpdateDiamonds();
 
 		score_20000 = false;
+		level_completed = false;
 		
 		uiGame.img_all_stars.gameObject.SetActive (true);
 		int star_num = UserDBManager.Instance.GetEveryPassStar(game.last_selected_chapter_index,game.last_selected_level_index);
@@ -231,7 +233,7 @@ public class GameStatePlaying : BasicState
 		
 		// The ball moves towards negative z, so the level ends once z reaches minus the configured
 		// level_complete distance.
-		if (ball.transform.position.z <= -MapConfigDataManager.Instance.GetMapDataVo(game.last_selected_chapter_index,game.level).level_complete)
+		if (!level_completed && ball.transform.position.z <= -MapConfigDataManager.Instance.GetMapDataVo(game.last_selected_chapter_index,game.level).level_complete)
 		{
 			DoLevelComplete ();
 		}
@@ -244,6 +246,7 @@ public class GameStatePlaying : BasicState
 	/// </summary>
 	public virtual void DoLevelComplete()
 	{
+		level_completed = true;
 		if (game.double_speed) {
 			uiGame.img_double_speed_win.gameObject.SetActive (true);
 			InvokeDelegateManager.Instance.InvokeDelegate (() => {
