@@ -21,6 +21,11 @@ public class UserDBManager : Singleton<UserDBManager>
     private bool isFirst = false;
 
     /// <summary>
+    /// Set when loading finds a new day, so the daily VIP reset still runs after the login time is updated.
+    /// </summary>
+    private bool isNewDay = false;
+
+    /// <summary>
     /// Becomes true once user data is usable; in online mode this waits for the login or data
     /// callbacks.
     /// </summary>
@@ -50,6 +55,7 @@ public class UserDBManager : Singleton<UserDBManager>
                     this.userDBVO.InitChapterData(chapter_num, everyday_diamonds_make_once, this.userDBVO.everyday_diamonds_make_once_all_chapter);
                     List<bool> everyday_diamonds_can_make = new List<bool>(this.userDBVO.everyday_diamonds_can_make);
                     this.userDBVO.InitChapterData(chapter_num, everyday_diamonds_can_make, this.userDBVO.everyday_diamonds_can_make_all_chapter);
+                    isNewDay = true;
                  }
                 // Updated after the date check; doing it earlier would make the check always see
                 // the same day.
@@ -62,6 +68,7 @@ public class UserDBManager : Singleton<UserDBManager>
                 ChannelData channelData = new ChannelData();
                 channelData.Channel = "oppoins";
                 channelData.sid = 1;
+                this.userDBVO = userDBVO;
                 // The backend identity is the app id joined with the local user id, so the saved
                 // user_id must be kept to reach the same account.
                 channelData.ext1 = DEFINE.selreniaAppid + userDBVO.user_id;
@@ -116,6 +123,7 @@ public class UserDBManager : Singleton<UserDBManager>
                 this.userDBVO.InitChapterData(chapter_num, everyday_diamonds_make_once, this.userDBVO.everyday_diamonds_make_once_all_chapter);
                 List<bool> everyday_diamonds_can_make = new List<bool>(this.userDBVO.everyday_diamonds_can_make);
                 this.userDBVO.InitChapterData(chapter_num, everyday_diamonds_can_make, this.userDBVO.everyday_diamonds_can_make_all_chapter);
+                isNewDay = true;
             }
             userDBVO.last_loing_time = Utils.GetCurrentMillisecond();
         }
@@ -143,15 +151,15 @@ public class UserDBManager : Singleton<UserDBManager>
     }
 
     /// <summary>
-    /// Retries login with the id from saved data; it calls itself again on failure with no limit or
+    /// Retries login with the user's id; it calls itself again on failure with no limit or
     /// delay.
     /// </summary>
     public void LoginFailed()
     {
         string json = PlayerPrefs.GetString("user_data");
-        // Reads PlayerPrefs rather than the field, so it needs data to have been saved already;
-        // for a brand-new online user nothing is saved yet.
-        UserDBVO userDBVO = JsonUtility.FromJson<UserDBVO>(json);
+        // Uses the in-memory record when present, so a brand-new online user with nothing saved
+        // yet still has an id.
+        UserDBVO userDBVO = this.userDBVO ?? JsonUtility.FromJson<UserDBVO>(json);
         Dictionary<string, string> headers = new Dictionary<string, string>();
         ChannelData channelData = new ChannelData();
         channelData.Channel = "oppoins";
@@ -185,7 +193,7 @@ public class UserDBManager : Singleton<UserDBManager>
 
     /// <summary>
     /// Replaces local data with the server copy only when a non-empty record is returned; otherwise
-    /// userIsOk stays false.
+    /// the locally loaded record is used.
     /// </summary>
     public void GetDataSuccess(string res)
     {
@@ -194,6 +202,9 @@ public class UserDBManager : Singleton<UserDBManager>
         if (loginResponse != null && loginResponse.infos != null && loginResponse.infos.Count > 0 && loginResponse.infos[0].attr.Length > 0)
         {
             userDBVO = JsonUtility.FromJson<UserDBVO>(loginResponse.infos[0].attr);
+        }
+        if (userDBVO != null)
+        {
                                 
             // The server copy gets the same new-day reset of daily diamond flags as local data.
             if (!AddUtils.IsSameDate(userDBVO.last_loing_time, Utils.GetCurrentMillisecond()))
@@ -202,6 +213,7 @@ public class UserDBManager : Singleton<UserDBManager>
                 this.userDBVO.InitChapterData(chapter_num, everyday_diamonds_make_once, this.userDBVO.everyday_diamonds_make_once_all_chapter);
                 List<bool> everyday_diamonds_can_make = new List<bool>(this.userDBVO.everyday_diamonds_can_make);
                 this.userDBVO.InitChapterData(chapter_num, everyday_diamonds_can_make, this.userDBVO.everyday_diamonds_can_make_all_chapter);
+                isNewDay = true;
             }
             userDBVO.last_loing_time = Utils.GetCurrentMillisecond();
             SaveUserData();
@@ -211,6 +223,11 @@ public class UserDBManager : Singleton<UserDBManager>
 
     public void GetDataFailed()
     {
+        // Falls back to the locally loaded record.
+        if (userDBVO != null)
+        {
+            userIsOk = true;
+        }
     }
 
     public void ShowTop10Rank()
@@ -327,9 +344,9 @@ public class UserDBManager : Singleton<UserDBManager>
             if (userDBVO.item_list[i].id == id)
             {
                 userDBVO.item_list[i].num += num;
-                // On an existing item the offset adds to the stored expiry, not to the current
-                // time; the default of -1 removes one millisecond.
-                userDBVO.item_list[i].finish_date += finish_date;
+                // On an existing item the offset adds to the stored expiry, or to the current
+                // time once that has passed; the default of -1 removes one millisecond.
+                userDBVO.item_list[i].finish_date = Math.Max(userDBVO.item_list[i].finish_date, Utils.GetCurrentMillisecond()) + finish_date;
                 userDBVO.item_list[i].finish_date = userDBVO.item_list[i].finish_date >= this_day_time ? this_day_time : userDBVO.item_list[i].finish_date;
                 return;
             }
@@ -607,14 +624,15 @@ public class UserDBManager : Singleton<UserDBManager>
     }
 
     /// <summary>
-    /// Daily reset of VIP counters and free revives. It also updates last_loing_time, so it
-    /// competes with the same-day check in InitUserData.
+    /// Daily reset of VIP counters and free revives. It also updates last_loing_time; a new day
+    /// already found by InitUserData is kept in isNewDay for it.
     /// </summary>
     public void CheckResetVipData()
     {
         long timestamp = renrobex.Utils.GetCurrentMillisecond();
-        if (!AddUtils.IsSameDate(userDBVO.last_loing_time,  timestamp))
+        if (isNewDay || !AddUtils.IsSameDate(userDBVO.last_loing_time,  timestamp))
         {
+            isNewDay = false;
             userDBVO.last_loing_time = timestamp;
             userDBVO.get_exp_vip_ui_num = 0;
             userDBVO.free_relive_num = 0;
