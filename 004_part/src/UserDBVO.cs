@@ -56,7 +56,11 @@ public class UserDBVO {
 		if (get_data != null) {
 			for (int i = 0; i < chapter_num; i++) {
 				if (i < get_data.Count) {
-					data_base [i] = get_data [i];
+					if (i < data_base.Count) {
+						data_base [i] = get_data [i];
+					} else {
+						data_base.Add (get_data [i]);
+					}
 				} else {
 					List <T> data = new List<T> ();
 					for (int j = 0; j < default_data.Count; j++) {
