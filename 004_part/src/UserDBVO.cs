@@ -93,8 +93,12 @@ public class UserDBVO {
 			data_base.Add (data);
 		}
 	}
+	/// <summary>
+	/// Clears data_base first, so the new-day call resets the daily flags of every chapter.
+	/// </summary>
 	public void InitChapterData(int chapter_num, List<bool> default_data, List<BoolList> data_base)
 	{
+		data_base.Clear ();
 		for (int i = 0; i < chapter_num; i++) {
 			BoolList data = new BoolList ();
 			for (int j = 0; j < default_data.Count; j++) {
