@@ -328,6 +328,7 @@ class GameStateChooseLevel : BasicState
         {
             nextchapter.panel.SetActive(false);
         }
+        Singleton<GameEventManager>.Instance.UnRegisterEvent<int>(DEFINE.GAME_EVENT_CHOOSE_LEVEL_ITEM, LevelItemOnClick);
     }
 
     /// <summary>
