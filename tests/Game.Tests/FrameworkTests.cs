@@ -148,6 +148,13 @@ namespace GameTests
                 Assert.Equal(2, replies.Count);
                 Assert.All(replies, r => Assert.True(r.ping != null && r.server_time_ms > now - 10000 && r.server_time_ms <= now));
                 Assert.False(SocketConnection.Instance.IsSocketConnect(id));
+
+                // A connection that the server closes is closed here too (a frame first drops the closed one).
+                Frames(1);
+                string closed = SocketConnection.Instance.StartConnect("127.0.0.1", server.Port, data => { });
+                ServerSession.StepUntil(() => SocketConnection.Instance.IsSocketConnect(closed));
+                server.Stop();
+                ServerSession.StepUntil(() => !SocketConnection.Instance.IsSocketConnect(closed));
             }
             finally
             {

@@ -164,6 +164,17 @@ namespace GameTests
         }
 
         [Fact]
+        public void Leaving_the_wheel_mid_spin_still_gives_the_skin_it_lands_on()
+        {
+            User.gacha_time = 1;
+            User.has_watch_advert_get_energy = 0;
+            // The roll lands on slot 0; the reward is the slot after it, a 30-minute skin.
+            UnityEngine.Random.InitState(1);
+            Do("click home/panel/btn_draw", "wait 1", "click gacha/panel/btn_free_gacha", "wait 0.5", "click gacha/panel/btn_back");
+            Assert.Contains(User.item_list, item => item.num == 0 && item.finish_date > Utils.GetCurrentMillisecond() + 25 * 60000);
+        }
+
+        [Fact]
         public void Failed_video_shows_the_error_and_gives_the_wheel_back()
         {
             User.gacha_time = 1;
@@ -203,6 +214,18 @@ namespace GameTests
         }
 
         [Fact]
+        public void A_new_day_resets_the_vip_exp_videos_and_the_daily_diamonds_of_a_won_level()
+        {
+            User.get_exp_vip_ui_num = DEFINE.GET_DAY_TOP_VIP_EXP_NUM;
+            User.everyday_diamonds_can_make_all_chapter[0].valueList[0] = false;
+            User.last_loing_time -= 86400000;
+            Singleton<UserDBManager>.Instance.SaveUserData();
+            Reboot();
+            Assert.Contains("vip/panel/lab_exp_count: " + DEFINE.GET_DAY_TOP_VIP_EXP_NUM, Do("click home/panel/btn_vip", "show"));
+            Assert.True(User.everyday_diamonds_can_make_all_chapter[0].valueList[0]);
+        }
+
+        [Fact]
         public void Seven_day_reward_is_doubled_by_video_and_not_given_twice_a_day()
         {
             string got = Do("click sevenday/panel/btn_receive", "ad", "show");
@@ -237,6 +260,11 @@ namespace GameTests
         [Fact]
         public void Skin_offered_on_the_dead_screen_is_rented_until_midnight()
         {
+            // Earlier rentals of the skins on offer ran out yesterday; the new one counts from now.
+            foreach (string skin in new[] { "cat_skin", "chicken_skin", "dog_skin" })
+            {
+                User.item_list.Add(new Item { id = skin, finish_date = Utils.GetCurrentMillisecond() - 86400000 });
+            }
             Do("click home/panel/btn_model", "click home/panel/game_model/btn_endless", "click home/panel/btn_start");
             DieAndPass();
             Assert.StartsWith("state: GAME_STATE_DEAD", Do("show"));

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Threading.Tasks;
 using renrobex;
 using UnityEngine;
 using Xunit;
@@ -67,6 +68,16 @@ namespace GameTests
             Assert.NotSame(first, second);
             Assert.Equal(userId, second.userDBVO.user_id);
             Assert.Equal(diamond, second.userDBVO.diamond);
+        }
+
+        [Fact]
+        public void A_new_player_whose_first_login_fails_logs_in_once_the_server_is_back()
+        {
+            // Nothing answers the first login; the game tries again until the server is back.
+            int port = server.Port;
+            server.Stop();
+            Task.Delay(300).ContinueWith(_ => server.Start(port, Path.Combine(dir, "server")));
+            Assert.NotEmpty(Launch().userDBVO.user_id);
         }
 
         [Fact]
