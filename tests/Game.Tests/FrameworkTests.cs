@@ -10,7 +10,7 @@ using Xunit;
 namespace GameTests
 {
     /// <summary>
-    /// The framework's (001) jobs as a caller uses them, on frames driven by Host.Step.
+    /// The framework's (renrobex) jobs as a caller uses them, on frames driven by Host.Step.
     /// </summary>
     [Collection("Host")]
     public class FrameworkTests : IDisposable

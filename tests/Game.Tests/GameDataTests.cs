@@ -16,11 +16,11 @@ namespace GameTests
         {
             Host.Reset();
             string dir = AppContext.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(dir, "004_part")))
+            while (!File.Exists(Path.Combine(dir, "Game.csproj")))
             {
                 dir = Path.GetDirectoryName(dir);
             }
-            Host.ResourcesPath = Path.Combine(dir, "004_part", "Resources");
+            Host.ResourcesPath = Path.Combine(dir, "Resources");
             Host.PersistentDataPath = Directory.CreateTempSubdirectory("game-data-").FullName;
         }
 

@@ -10,7 +10,7 @@ namespace GameTests
 {
     /// <summary>
     /// The player's jobs, typed as a person plays them, through the player loop in-process against the server
-    /// stand-in; the routes follow the shipped maps (004_part/Resources/map_config.json).
+    /// stand-in; the routes follow the shipped maps (Resources/map_config.json).
     /// </summary>
     [Collection("Host")]
     public class PlayerTests : PlayerSession

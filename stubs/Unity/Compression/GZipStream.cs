@@ -1,4 +1,4 @@
-// Stands in for Unity.IO.Compression's GZipStream and InputBuffer, handing on to System.IO.Compression (compiled into Game.csproj: it takes 001's CompressionMode).
+// Stands in for Unity.IO.Compression's GZipStream and InputBuffer, handing on to System.IO.Compression (compiled into Game.csproj: it takes Unity.IO.Compression's CompressionMode).
 using System;
 using System.IO;
 
@@ -31,7 +31,7 @@ namespace Unity.IO.Compression
         }
     }
 
-    // Named by 001's IFileFormatReader only; nothing reads through it.
+    // Named by Unity.IO.Compression's IFileFormatReader only; nothing reads through it.
     internal class InputBuffer
     {
     }
