@@ -105,10 +105,10 @@ public class BallStateJump : BasicState
     {
         //无论在哪里，y都设为0.5
         ball.gameObject.transform.position = new Vector3(ball.gameObject.transform.position.x, 0.5f, ball.gameObject.transform.position.z);
-        float source_x = ball.gameObject.transform.position.z;
+        float source_z = ball.gameObject.transform.position.z;
         // This is the horizontal distance to the landing point: the offset into the current tile
         // plus jump_distance.
-        float distance_x = source_x + ball.current_tile_y() + jump_distance; // 球到上一跳的距离落脚点差
+        float distance_x = source_z + ball.current_tile_y() + jump_distance; // 球到上一跳的距离落脚点差
         float time_up = (distance_x / -ball.speedV3.z) / 2;
         // The acceleration is chosen so the apex is 2 above the start: rise = v0·t + a·t²/2 = 4 −
         // 2. For example, distance 4 at speed 7 gives time_up ≈ 0.286 s, a ≈ −49 and v0 ≈ 14.

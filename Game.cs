@@ -362,7 +362,7 @@ public class Game : StateMachine
                     // The cast to int comes before the division by 1000. The diff is at most
                     // 86,400,000 ms, which fits in an int, so the seconds come out the same as
                     // dividing first.
-                    Singleton<UserDBManager>.Instance.AddSkinTime2(GetState<GameStateDead>(GAME_STATE_DEAD).free_car_index, (int)currentTimeStampDiff / 1000);
+                    Singleton<UserDBManager>.Instance.AddSkinTimeSeconds(GetState<GameStateDead>(GAME_STATE_DEAD).free_car_index, (int)currentTimeStampDiff / 1000);
                     Singleton<UserDBManager>.Instance.SaveUserData();
                     new_car.panel.SetActive(false);
                     // Takes back the block on showing the top-3 screen before asking it to show
@@ -382,7 +382,7 @@ public class Game : StateMachine
                     {
                         currentTimeStampDiff += 24 * 60 * 60 * 1000;
                     }
-                    Singleton<UserDBManager>.Instance.AddSkinTime2(free_car_index, (int)(currentTimeStampDiff / 1000));
+                    Singleton<UserDBManager>.Instance.AddSkinTimeSeconds(free_car_index, (int)(currentTimeStampDiff / 1000));
                     Singleton<UserDBManager>.Instance.SaveUserData();
                     new_car.panel.SetActive(false);
                     new_car_2.panel.SetActive(true);
@@ -811,10 +811,10 @@ public class Game : StateMachine
         {
             for (int i = 0; i < Singleton<MapConfigDataManager>.Instance.GetMapConfigDataVO().map_list.Length; i++)
             {
-                GameObject cam_go = GameObject.Find("map_layer/" + Singleton<MapConfigDataManager>.Instance.GetMapConfigDataVO().map_list[i].ingame_bkg);
-                bkg_position.Add(cam_go.transform.position);
-                cam_go.SetActive(false);
-                this.bkg_prefab.Add(cam_go.AddComponent<BKGImage>());
+                GameObject bkg_go = GameObject.Find("map_layer/" + Singleton<MapConfigDataManager>.Instance.GetMapConfigDataVO().map_list[i].ingame_bkg);
+                bkg_position.Add(bkg_go.transform.position);
+                bkg_go.SetActive(false);
+                this.bkg_prefab.Add(bkg_go.AddComponent<BKGImage>());
             }
         }
 
@@ -1014,7 +1014,7 @@ public class Game : StateMachine
                     {
                         currentTimeStampDiff += 24 * 60 * 60 * 1000;
                     }
-                    Singleton<UserDBManager>.Instance.AddSkinTime2(GetState<GameStateDead>(GAME_STATE_DEAD).free_car_index, (int)currentTimeStampDiff / 1000);
+                    Singleton<UserDBManager>.Instance.AddSkinTimeSeconds(GetState<GameStateDead>(GAME_STATE_DEAD).free_car_index, (int)currentTimeStampDiff / 1000);
                     Singleton<UserDBManager>.Instance.SaveUserData();
                     new_car.panel.SetActive(false);
                     GetState<GameStateDead>(GAME_STATE_DEAD).can_not_show_top3--;
@@ -1032,7 +1032,7 @@ public class Game : StateMachine
                     {
                         currentTimeStampDiff += 24 * 60 * 60 * 1000;
                     }
-                    Singleton<UserDBManager>.Instance.AddSkinTime2(free_car_index, (int)(currentTimeStampDiff / 1000));
+                    Singleton<UserDBManager>.Instance.AddSkinTimeSeconds(free_car_index, (int)(currentTimeStampDiff / 1000));
                     Singleton<UserDBManager>.Instance.SaveUserData();
                     new_car.panel.SetActive(false);
                     new_car_2.panel.SetActive(true);
@@ -1548,11 +1548,12 @@ public class Game : StateMachine
 
     private void TrapActiveChange(List<float> data)
     {
-        // data holds [ball x, row y, third value]. The third value is read but not used below.
-        float ball_scale_x = data[0];
+        // data holds [land x, row y, land width], sent by the moving lands. The width is read but
+        // not used below.
+        float land_x = data[0];
         int y = (int)data[1];
-        int ball_sale = (int)data[2];
-        // Checks the five columns of row y. Each empty tile is marked by whether the ball's x
+        int land_width = (int)data[2];
+        // Checks the five columns of row y. Each empty tile is marked by whether the land's x
         // (data[0]) is within that column's range. Columns 0..2 have only a lower bound (-1.7,
         // -2.7, -3.7), and columns 3 and 4 also have an upper bound (-1.3, -2.3).
         for (int i = 0; i < 5; i++)
@@ -1562,7 +1563,7 @@ public class Game : StateMachine
             {
                 if (i == 0)
                 {
-                    if (ball_scale_x >= -1.7f)
+                    if (land_x >= -1.7f)
                     {
                         trap.maked_P1 = true;
                     }
@@ -1573,7 +1574,7 @@ public class Game : StateMachine
                 }
                 if (i == 1)
                 {
-                    if (ball_scale_x >= -2.7f)
+                    if (land_x >= -2.7f)
                     {
                         trap.maked_P1 = true;
                     }
@@ -1584,7 +1585,7 @@ public class Game : StateMachine
                 }
                 if (i == 2)
                 {
-                    if (ball_scale_x >= -3.7f)
+                    if (land_x >= -3.7f)
                     {
                         trap.maked_P1 = true;
                     }
@@ -1595,7 +1596,7 @@ public class Game : StateMachine
                 }
                 if (i == 3)
                 {
-                    if (ball_scale_x >= -4.7f && ball_scale_x <= -1.3f)
+                    if (land_x >= -4.7f && land_x <= -1.3f)
                     {
                         trap.maked_P1 = true;
                     }
@@ -1606,7 +1607,7 @@ public class Game : StateMachine
                 }
                 if (i == 4)
                 {
-                    if (ball_scale_x >= -5.7f && ball_scale_x <= -2.3f)
+                    if (land_x >= -5.7f && land_x <= -2.3f)
                     {
                         trap.maked_P1 = true;
                     }
@@ -2368,10 +2369,10 @@ public class Game : StateMachine
         is_watch_ad_share = false;
         watch_ad_index = -1;
         is_watching = false;
-        GameObject gameObject = GameObject.Find(DEFINE.UIROOT + "/aderror");
-        if (gameObject)
+        GameObject aderror_go = GameObject.Find(DEFINE.UIROOT + "/aderror");
+        if (aderror_go)
         {
-            UIVideoErro er = gameObject.GetComponent<UIVideoErro>();
+            UIVideoErro er = aderror_go.GetComponent<UIVideoErro>();
             if (er)
             {
                 er.panel.SetActive(true);

@@ -279,17 +279,17 @@ public class GameStateGacha : BasicState
 
         // The roll is an int from 0 to count-1. Because the test uses <, each entry gets exactly
         // as many rolls as its weight.
-        float weight = UnityEngine.Random.Range(0, count);
+        float roll = UnityEngine.Random.Range(0, count);
 
         for (int i = 0; i < gacha_reward.Count; i++)
         {
-            if (weight < gacha_reward[i].weight)
+            if (roll < gacha_reward[i].weight)
             {
                 return i;
             }
             else
             {
-                weight -= gacha_reward[i].weight;
+                roll -= gacha_reward[i].weight;
             }
         }
         return 0;

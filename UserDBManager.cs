@@ -453,7 +453,7 @@ public class UserDBManager : Singleton<UserDBManager>
         SaveUserData();
     }
 
-    public void AddSkinTime2(int index, int seconds)
+    public void AddSkinTimeSeconds(int index, int seconds)
     {
         AddItem(DEFINE.SKIN_ITEM[index, 0]  + string.Empty, 0, 1000L * seconds);
         SaveUserData();

@@ -151,10 +151,10 @@ namespace renrobex
 					IsConneted = false;
 					return;
 				}
-				byte[] versionByte;
-				if (GetBodyByLength (out versionByte, length)) {
+				byte[] body;
+				if (GetBodyByLength (out body, length)) {
 					lock (_syncobj) {
-						byte[] data = socket_data_type == SocketDataType.GZIP ? Utils.GZipToByteArray (versionByte) : versionByte;
+						byte[] data = socket_data_type == SocketDataType.GZIP ? Utils.GZipToByteArray (body) : body;
 						if (data != null) {
 							messagesQueue.Enqueue (data);
 						}

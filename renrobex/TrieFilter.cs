@@ -31,12 +31,12 @@ public class TrieFilter
         /// </summary>
         public  void AddKey(string Key)
         {
-            TrieNode index = Trie;
+            TrieNode node = Trie;
             for (int i = 0; i < Key.Length; i++)
             {
-                index = index.SetChild(Key[i]);
+                node = node.SetChild(Key[i]);
             }
-            index.SetEnd();
+            node.SetEnd();
             KeyWordCount++;
         }
 
@@ -45,17 +45,17 @@ public class TrieFilter
         /// </summary>
         public  void RemoveKey(string Key)
         {
-            TrieNode index = Trie;
+            TrieNode node = Trie;
             for (int i = 0; i < Key.Length; i++)
             {
-                if (index.ContainChild(Key[i]))
-                    index = index[Key[i]];
+                if (node.ContainChild(Key[i]))
+                    node = node[Key[i]];
                 else
                     return;
             }
-            if (index.isEnd())
+            if (node.isEnd())
             {
-                index.RemoveEnd();
+                node.RemoveEnd();
                 KeyWordCount--;
             }
         }
