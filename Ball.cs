@@ -198,7 +198,6 @@ public class Ball : StateMachine
     public void SpeedUp()
     {
         // This compounds on each call and has no cap: -7, then -7.7, then -8.47.
-        Vector3 v = new Vector3(0f, 0f, this.speedV3.z * 1.1f);
-        this.speedV3 = v;
+        this.speedV3 = new Vector3(0f, 0f, this.speedV3.z * 1.1f);
     }
 }

@@ -402,9 +402,7 @@ public class Game : StateMachine
     /// </summary>
     void RewardedVideoAdShowFailedEvent()
     {
-        int current_index = index;
-
-        switch (current_index)
+        switch (index)
         {
             case 10:
                 {
@@ -1174,7 +1172,7 @@ public class Game : StateMachine
 
         // The integer Random.Range leaves out its upper bound, so the pick is 0..Count-1. With no
         // candidates it returns -1.
-        int index = ids.Count >= 1 ? (int)Mathf.Floor(UnityEngine.Random.Range(0, ids.Count)) : -1;
+        int index = ids.Count >= 1 ? UnityEngine.Random.Range(0, ids.Count) : -1;
         // Turns the picked skin name back into its row in SKIN_ITEM, with row 0 counted so the
         // index matches player_prefab.
         return index == -1 ? index : all_skin_list.FindIndex((item) => { return item.Equals(ids[index]); });
@@ -1254,8 +1252,7 @@ public class Game : StateMachine
             int star = Singleton<UserDBManager>.Instance.GetEveryPassStar(last_selected_chapter_index, last_selected_level_index);
             // A passed level keeps its best star count and is at least 1. Double speed always sets
             // 3.
-            int a = Mathf.Max(1, star);
-            Singleton<UserDBManager>.Instance.SetEveryPassStar(last_selected_chapter_index, last_selected_level_index, a);
+            Singleton<UserDBManager>.Instance.SetEveryPassStar(last_selected_chapter_index, last_selected_level_index, Mathf.Max(1, star));
         }
     }
 
@@ -1361,9 +1358,9 @@ public class Game : StateMachine
             for (int i = current_tile_y - 4; i <= current_tile_y + 17; i++)
             {
 
-                if (trap_pos_map.ContainsKey(string.Format(i.ToString())))
+                if (trap_pos_map.ContainsKey(i.ToString()))
                 {
-                    List<string> tileIds = trap_pos_map[string.Format(i.ToString())];
+                    List<string> tileIds = trap_pos_map[i.ToString()];
                     //前置数组添加占位
                     active_trap_set.Add(i);
                     for (int j = 0; j < tileIds.Count; j++)
@@ -1375,9 +1372,9 @@ public class Game : StateMachine
                         }
                     }
                 }
-                if (diamond_pos_map.ContainsKey(string.Format(i.ToString())))
+                if (diamond_pos_map.ContainsKey(i.ToString()))
                 {
-                    List<string> tileIds = diamond_pos_map[string.Format(i.ToString())];
+                    List<string> tileIds = diamond_pos_map[i.ToString()];
                     //前置数组添加占位
                     for (int j = 0; j < tileIds.Count; j++)
                     {
@@ -1397,9 +1394,9 @@ public class Game : StateMachine
             for (int i = active_trap_set[active_trap_set.Count - 1] + 1; i <= current_tile_y + 17; i++)
             {
 
-                if (trap_pos_map.ContainsKey(string.Format(i.ToString())))
+                if (trap_pos_map.ContainsKey(i.ToString()))
                 {
-                    List<string> tileIds = trap_pos_map[string.Format(i.ToString())];
+                    List<string> tileIds = trap_pos_map[i.ToString()];
                     //前置数组添加占位
                     active_trap_set.Add(i);
                     for (int j = 0; j < tileIds.Count; j++)

@@ -177,7 +177,7 @@ class GameStateChooseLevel : BasicState
         MapConfigDataVO sceneData = Singleton<MapConfigDataManager>.Instance.GetMapConfigDataVO();
         for (int i = 0; i < sceneData.map_list[game.last_selected_chapter_index].map_list.Length; i++)
         {
-            GameObject obj = GameObject.Instantiate(chooseMissionGob.prefab_item, chooseMissionGob.prefab_parent, false) as GameObject; ;
+            GameObject obj = GameObject.Instantiate(chooseMissionGob.prefab_item, chooseMissionGob.prefab_parent, false);
             obj.SetActive(true);
             obj.GetComponent<UIMissionLevelItem>().SetState(i, game.last_selected_chapter_index, Singleton<UserDBManager>.Instance.userDBVO.stars_all_chapter[game.last_selected_chapter_index].valueList[i]);
             chooseMissionGob.childs.Add(obj.GetComponent<UIMissionLevelItem>());

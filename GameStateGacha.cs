@@ -208,7 +208,7 @@ public class GameStateGacha : BasicState
         {
             // Random.Range with ints leaves out the top value, so index 0 is never won; the result
             // is 1 to Length-1.
-            int skin_index = (int)Mathf.Floor(UnityEngine.Random.Range(1, DEFINE.SKIN_URL.Length));
+            int skin_index = UnityEngine.Random.Range(1, DEFINE.SKIN_URL.Length);
 
             gachareward.sp_reward.spriteName = DEFINE.SKIN_URL[skin_index];
 

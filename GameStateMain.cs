@@ -131,7 +131,6 @@ class GameStateMain : BasicState
             is_vip_level_up_registered = true;
         }
         int choose_index = game.current_player_index;
-        int skin_num = DEFINE.SKIN_ITEM.GetLength(0);
         // Returning players start on a skin picked from what they own. The cool-skin check is
         // tried first; -1 means it found none.
         if (!game.once_game) //如果不是第一次玩
@@ -467,8 +466,7 @@ class GameStateMain : BasicState
     /// </summary>
     private void OnBtnReceiveClick(GameObject go)
     {
-        bool a = login_double_reward;
-        if (a)
+        if (login_double_reward)
         {
             game.share_and_watch_advert = false;
             game.WatchAdvert(3);
@@ -1136,8 +1134,7 @@ class GameStateMain : BasicState
     /// </summary>
     private void SetIndex(int index)
     {
-        int curent_index = index;
-        game.ResetSkinChoose(curent_index % skin_num);
+        game.ResetSkinChoose(index % skin_num);
         AddUtils.PlayerSpineAnimation(spine_skin_choice, spine_skin_init[game.current_player_index], true);
     }
 }

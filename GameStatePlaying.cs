@@ -127,9 +127,7 @@ public class GameStatePlaying : BasicState
 		if (game.player_point >= 20000)
 		{
 			int star_num = UserDBManager.Instance.GetEveryPassStar(game.last_selected_chapter_index,game.last_selected_level_index);
-			int star_num_tmp = Mathf.Max(2,star_num);
-			
-			UserDBManager.Instance.SetEveryPassStar(game.last_selected_chapter_index,game.last_selected_level_index,star_num_tmp);
+			UserDBManager.Instance.SetEveryPassStar(game.last_selected_chapter_index,game.last_selected_level_index,Mathf.Max(2,star_num));
 		}
 	}
 

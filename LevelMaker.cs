@@ -33,7 +33,7 @@ public class LevelMaker : MonoBehaviour {
 				// Every index must lie within PN; a null entry leaves that cell empty.
 				if(PN[prefab_index] != null)
 				{
-					GameObject go = (GameObject)GameObject.Instantiate(PN[prefab_index]);
+					GameObject go = GameObject.Instantiate(PN[prefab_index]);
 					go.transform.parent = layer.transform;
 					// Column j sits at x = 5 - j and row i at z = -i, e.g. row 2 column 0 is at
 					// (5, 0, -2).

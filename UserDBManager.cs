@@ -689,7 +689,7 @@ public class UserDBManager : Singleton<UserDBManager>
                 case 3:
                     // Random.Range(0, 2) on ints returns 0 or 1, so x picks the cat or the chicken
                     // skin with equal odds.
-                    int x = (int)Mathf.Round((float)Random.Range(0, 2));
+                    int x = Random.Range(0, 2);
                     if (x == 0)
                     {
                         AddItem(DEFINE.SKIN_ITEM[x+1, 0] + string.Empty, 0, Utils.GetCurrentMillisecond() + 60000 * 60 * 24 * (int)DEFINE.LOGIN_REWARD[userDBVO.login_days2, 2]);

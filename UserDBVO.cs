@@ -112,12 +112,9 @@ public class UserDBVO {
 	{
 		// Field initializers run before this body, so the *_all_chapter lists already exist and
 		// unlock_level and can_unlock_level are still -1 here.
-		List<int> data_two = new List<int> (stars);
-		InitChapterData (chapter_num, data_two, stars_all_chapter);
-		List<bool> data = new List<bool> (everyday_diamonds_make_once);
-		InitChapterData (chapter_num, data, everyday_diamonds_make_once_all_chapter);
-		List<bool> data_three = new List<bool> (everyday_diamonds_can_make);
-		InitChapterData (chapter_num, data_three, everyday_diamonds_can_make_all_chapter);
+		InitChapterData (chapter_num, new List<int> (stars), stars_all_chapter);
+		InitChapterData (chapter_num, new List<bool> (everyday_diamonds_make_once), everyday_diamonds_make_once_all_chapter);
+		InitChapterData (chapter_num, new List<bool> (everyday_diamonds_can_make), everyday_diamonds_can_make_all_chapter);
 		// Chapter 0 starts at 0 and later chapters at -1. For example, chapter_num 3 gives [0, -1,
 		// -1].
 		for (int i = 0; i < chapter_num; i++) {

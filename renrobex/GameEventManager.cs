@@ -63,7 +63,7 @@ namespace renrobex
 				if(this.messageTable != null && this.messageTable.ContainsKey(key) == true)
 				{
 					
-					List<RenrobexEventVO> evolist = this.messageTable[key] as List<RenrobexEventVO>;
+					List<RenrobexEventVO> evolist = this.messageTable[key];
 					for (int i = 0; i < evolist.Count; ++i) 
 					{
 						// Delegate equality compares method and target, so unregistering needs the

@@ -11,21 +11,18 @@ namespace renrobex
 	{
 		public static T LoadJson<T>(string name) 
 		{
-			TextAsset ta;
+			TextAsset asset = Resources.Load<TextAsset> (name);
 
-			ta = Resources.Load<TextAsset> (name);
-
-			T tt;
-			tt = default(T);
+			T result = default(T);
 
 			// A missing resource yields default(T), which is null for reference types. The name is
 			// a Resources path without extension.
-			if (ta) 
+			if (asset) 
 			{
-				tt = (T)JsonReader.Deserialize<T> (new UTF8Encoding().GetString(ta.bytes)); 
+				result = JsonReader.Deserialize<T> (new UTF8Encoding().GetString(asset.bytes)); 
 			}
 
-			return tt;
+			return result;
 		}
 
 		public static string JsonVoToString(object value) 
@@ -36,7 +33,7 @@ namespace renrobex
 
 		public static T StringToVO<T>(string data) 
 		{
-			return (T)JsonReader.Deserialize<T>(data); 
+			return JsonReader.Deserialize<T>(data); 
 		}
 	}
 }

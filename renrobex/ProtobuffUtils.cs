@@ -12,8 +12,7 @@ namespace renrobex
         {
             using (MemoryStream m = new MemoryStream(buffer))
             {
-                object o = ProtoBuf.Serializer.NonGeneric.Deserialize(t, m);
-                return o;
+                return ProtoBuf.Serializer.NonGeneric.Deserialize(t, m);
             }
         }
     }

@@ -13,18 +13,11 @@ public class Singleton<T> where T : class, new() {
         get {
             if (_instance == null)
             {
-                System.Object obj = _syncobj;
-
-                System.Threading.Monitor.Enter(obj);
-                try
+                lock (_syncobj)
                 {
                     if (_instance == null)
 
                         _instance = new T();
-                }
-                finally
-                {
-                    System.Threading.Monitor.Exit(obj);
                 }
             }
             return _instance;

@@ -93,8 +93,7 @@ namespace renrobex
 			if (cacheAudioClipDic.ContainsKey (soundvo.id)) {
 				return cacheAudioClipDic[soundvo.id];
 			} else {
-				AudioClip clip = Resources.Load (soundvo.sound_name) as AudioClip;
-				return clip;
+				return Resources.Load (soundvo.sound_name) as AudioClip;
 			}
 		}
 

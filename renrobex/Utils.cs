@@ -45,7 +45,7 @@ public class Utils {
 		    long i = 1;
             byte[] buffer = System.Guid.NewGuid().ToByteArray();
             for (int n = 0; n < buffer.Length; n++)
-		        i *= ((int) buffer[n] + 1);
+		        i *= (buffer[n] + 1);
             return string.Format("{0:x}", i - DateTime.Now.Ticks);
 		}
         //获取utc时间，s,ms
