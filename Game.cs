@@ -420,7 +420,7 @@ public class Game : StateMachine
     public void PlayBgMusic(int level, int delay = 0)
     {
         string bg_sound = string.Empty;
-        if (level == 99)
+        if (level == MapConfigDataManager.UNLIMITED_LEVEL)
         {
             bg_sound = Singleton<MapConfigDataManager>.Instance.GetMapConfigDataVO().map_unlimited[0].bgm;
         }

@@ -1034,8 +1034,7 @@ class GameStateMain : BasicState
 
     public void EndlessTypeGameStart()
     {
-        // Endless play starts with initGame(true, 99).
-        game.initGame(true, 99);
+        game.initGame(true, MapConfigDataManager.UNLIMITED_LEVEL);
         if (is_has_teach)
         {
             // After one second it moves to endless play, but only if the state is still main, so a

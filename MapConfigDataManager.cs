@@ -7,7 +7,7 @@ using renrobex;
 /// </summary>
 public class MapConfigDataManager : ManifestData<MapConfigDataManager, MapConfigDataVO>
 {
-	private const int UNLIMITED_LEVEL = 99;
+	public const int UNLIMITED_LEVEL = 99;
 
 	private ConfigInfoPetDataVO config_info;
 
