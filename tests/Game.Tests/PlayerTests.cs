@@ -26,10 +26,16 @@ namespace GameTests
             return "mouse " + (-x / 5.5f * Screen.width).ToString(CultureInfo.InvariantCulture);
         }
 
-        // Starts the run steering to x, then at each row (once the ball reaches it) steers to that turn's x.
+        // Starts the run steering to x, then turns.
         void Drive(float x, params (int row, float x)[] turns)
         {
             Do(Steer(x), "click teaching/panel/button");
+            Turn(turns);
+        }
+
+        // At each row (once the ball reaches it) steers to that turn's x.
+        void Turn((int row, float x)[] turns)
+        {
             foreach ((int row, float turn) in turns)
             {
                 for (int i = 0; i < 900 && player.Game.ball.current_tile_y() < row; i++)
@@ -104,13 +110,17 @@ namespace GameTests
             Home();
             Do("click home/panel/btn_model", "click home/panel/game_model/btn_endless", "click home/panel/btn_start", "wait 1.1");
             // Past blocks and gaps, jumping the gap rows on the pads, past hammers, walls, a laser and moving walls;
-            // the map wraps at its end (row 83) and the ball goes on faster.
-            Drive(-4, (10, -2), (22, -5), (42, -3), (63, -1), (75, -3));
+            // the map wraps at its end (row 83), each time, and the ball goes on faster.
+            (int, float)[] lap = { (10, -2), (22, -5), (42, -3), (63, -1), (75, -3) };
+            Drive(-4, lap);
             Assert.Contains("speed 7.00", Do("show"));
             Do("wait 1.5");
             string wrapped = Do("show");
             Assert.StartsWith("state: GAME_STATE_UNLIMITED_PLAYING", wrapped);
             Assert.Contains("speed 7.70", wrapped);
+            // and again at the end of the next lap
+            Turn(lap);
+            Assert.Contains("speed 8.47", Do("wait 1.5", "show"));
         }
     }
 }
