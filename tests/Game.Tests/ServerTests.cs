@@ -81,6 +81,18 @@ namespace GameTests
         }
 
         [Fact]
+        public void A_returning_player_whose_server_copy_is_gone_goes_on_with_the_saved_one()
+        {
+            string userId = Launch().userDBVO.user_id;
+            // The server loses its store (as when the first upload never arrived).
+            int port = server.Port;
+            server.Stop();
+            File.Delete(Path.Combine(dir, "server", "store.json"));
+            server.Start(port, Path.Combine(dir, "server"));
+            Assert.Equal(userId, Launch().userDBVO.user_id);
+        }
+
+        [Fact]
         public void A_posted_score_is_in_the_rank_list_with_its_rank_and_the_rank_calls_reach_the_game()
         {
             UserDBManager user = Launch();
