@@ -6,7 +6,7 @@ using UnityEngine.UI;
 
 public abstract class BasicTrap : StateMachine
 {
-    public Animator zombieAnimator;//zombie动画组件
+    public Animator trapAnimator;//trap动画组件
     public float tile_x = 0;
     public float tile_y = 0;
 
@@ -20,9 +20,9 @@ public abstract class BasicTrap : StateMachine
     {
         base.OnInit();
 
-        if (zombieAnimator == null)
+        if (trapAnimator == null)
         {
-            zombieAnimator = gameObject.GetComponent<Animator>();
+            trapAnimator = gameObject.GetComponent<Animator>();
         }
     }
 
@@ -46,17 +46,17 @@ public abstract class BasicTrap : StateMachine
 
     public virtual void DOAction()
     {
-        if (zombieAnimator != null)
+        if (trapAnimator != null)
         {
-            zombieAnimator.Play("play");
+            trapAnimator.Play("play");
         }
     }
 
     public void StopAction()
     {
-        if (zombieAnimator != null)
+        if (trapAnimator != null)
         {
-            zombieAnimator.Play("idle");
+            trapAnimator.Play("idle");
         }
     }
 

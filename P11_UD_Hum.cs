@@ -15,15 +15,15 @@ public class P11_UD_Hum : BasicTrap
     {
         base.OnInit();
 
-        if (zombieAnimator != null)
+        if (trapAnimator != null)
         {
             // Idle plays one frame later, after base OnInit has fetched the animator. The check
             // repeats in case the animator is gone by then.
             InvokeDelegateManager.Instance.InvokeDelegate(() =>
             {
-                if (zombieAnimator != null)
+                if (trapAnimator != null)
                 {
-                    zombieAnimator.Play("idle");
+                    trapAnimator.Play("idle");
                 }
             }, 1f * Time.deltaTime);
         }

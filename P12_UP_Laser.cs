@@ -15,7 +15,7 @@ public class P12_UP_Laser : BasicTrap
     {
         base.OnInit();
 
-        if (zombieAnimator != null)
+        if (trapAnimator != null)
         {
             
         }

@@ -21,13 +21,13 @@ public class P17_Grop_Glass : BasicTrap
     /// </summary>
     public override void DOAction()
     {
-        if (zombieAnimator != null)
+        if (trapAnimator != null)
         {
             InvokeDelegateManager.Instance.InvokeDelegate(() =>
             {
-                if (zombieAnimator != null)
+                if (trapAnimator != null)
                 {
-                    zombieAnimator.Play("play");
+                    trapAnimator.Play("play");
                 }
             }, 1f * Time.deltaTime);
         }
@@ -40,13 +40,13 @@ public class P17_Grop_Glass : BasicTrap
     {
         base.OnInit();
 
-        if (zombieAnimator != null)
+        if (trapAnimator != null)
         {
             InvokeDelegateManager.Instance.InvokeDelegate(() =>
             {
-                if (zombieAnimator != null)
+                if (trapAnimator != null)
                 {
-                    zombieAnimator.Play("idle");
+                    trapAnimator.Play("idle");
                 }
             }, 1f * Time.deltaTime);
         }

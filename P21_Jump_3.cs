@@ -22,13 +22,13 @@ public class P21_Jump_3 : BasicTrap
     {
         base.OnInit();
 
-        if (zombieAnimator != null)
+        if (trapAnimator != null)
         {
             InvokeDelegateManager.Instance.InvokeDelegate(() =>
             {
-                if (zombieAnimator != null)
+                if (trapAnimator != null)
                 {
-                    zombieAnimator.Play("idle");
+                    trapAnimator.Play("idle");
                 }
             }, 1f * Time.deltaTime);
         }
@@ -44,9 +44,9 @@ public class P21_Jump_3 : BasicTrap
 
             // The pad animation plays on any contact, but only a Ball is made to jump, with
             // argument 3.
-            if (zombieAnimator != null)
+            if (trapAnimator != null)
             {
-                zombieAnimator.Play("play");
+                trapAnimator.Play("play");
             }
             ball = other.gameObject.GetComponent<Ball>();
             if (ball != null)
@@ -59,10 +59,10 @@ public class P21_Jump_3 : BasicTrap
     public override void clean()
     {
         // Puts the first child's world y back to 0 when the trap is reset.
-        if (zombieAnimator && zombieAnimator.transform.childCount > 0)
+        if (trapAnimator && trapAnimator.transform.childCount > 0)
         {
-            zombieAnimator.transform.GetChild(0).transform.position = new Vector3(zombieAnimator.transform.GetChild(0).transform.position.x, 0, 
-                zombieAnimator.transform.GetChild(0).transform.position.z);
+            trapAnimator.transform.GetChild(0).transform.position = new Vector3(trapAnimator.transform.GetChild(0).transform.position.x, 0, 
+                trapAnimator.transform.GetChild(0).transform.position.z);
         }
     }
 }

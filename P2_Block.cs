@@ -13,13 +13,13 @@ public class P2_Block : BasicTrap
         base.OnInit();
 
         // Idle is deferred one frame and rechecked inside the callback.
-        if (zombieAnimator != null)
+        if (trapAnimator != null)
         {
             InvokeDelegateManager.Instance.InvokeDelegate(() =>
             {
-                if (zombieAnimator != null)
+                if (trapAnimator != null)
                 {
-                    zombieAnimator.Play("idle");
+                    trapAnimator.Play("idle");
                 }
             }, 1f * Time.deltaTime);
         }
@@ -56,9 +56,9 @@ public class P2_Block : BasicTrap
         // destroyed before the callback runs.
         InvokeDelegateManager.Instance.InvokeDelegate(() => 
         {
-            if (zombieAnimator != null)
+            if (trapAnimator != null)
             {
-                zombieAnimator.Play("idle");
+                trapAnimator.Play("idle");
             }
         }, 1f * Time.deltaTime);
     }

@@ -17,13 +17,13 @@ public class P3_Laser : BasicTrap
     {
         base.OnInit();
 
-        if (zombieAnimator != null)
+        if (trapAnimator != null)
         {
             InvokeDelegateManager.Instance.InvokeDelegate(() =>
             {
-                if (zombieAnimator != null)
+                if (trapAnimator != null)
                 {
-                    zombieAnimator.Play("idle");
+                    trapAnimator.Play("idle");
                 }
             }, 1f * Time.deltaTime);
         }

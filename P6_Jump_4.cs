@@ -23,14 +23,14 @@ public class P6_Jump_4 : BasicTrap
     {
         base.OnInit();
 
-        if (zombieAnimator != null)
+        if (trapAnimator != null)
         {
             // Idle is deferred one frame after base setup, with the animator rechecked inside.
             InvokeDelegateManager.Instance.InvokeDelegate(() =>
             {
-                if (zombieAnimator != null)
+                if (trapAnimator != null)
                 {
-                    zombieAnimator.Play("idle");
+                    trapAnimator.Play("idle");
                 }
             }, 1f * Time.deltaTime);
         }
@@ -47,9 +47,9 @@ public class P6_Jump_4 : BasicTrap
             // Only a Ball triggers the pad animation and a jump with argument 4.
             if (ball)
             {
-                if (zombieAnimator != null)
+                if (trapAnimator != null)
                 {
-                    zombieAnimator.Play("play");
+                    trapAnimator.Play("play");
                 }
                 ball.Jump(4);
 
@@ -60,10 +60,10 @@ public class P6_Jump_4 : BasicTrap
     public override void clean()
     {
         // Puts the first child's world y back to 0 when the trap is reset.
-        if (zombieAnimator && zombieAnimator.transform.childCount > 0)
+        if (trapAnimator && trapAnimator.transform.childCount > 0)
         {
-            zombieAnimator.transform.GetChild(0).transform.position = new Vector3(zombieAnimator.transform.GetChild(0).transform.position.x, 0, 
-                zombieAnimator.transform.GetChild(0).transform.position.z);
+            trapAnimator.transform.GetChild(0).transform.position = new Vector3(trapAnimator.transform.GetChild(0).transform.position.x, 0, 
+                trapAnimator.transform.GetChild(0).transform.position.z);
         }
     }
 }
