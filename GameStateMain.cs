@@ -19,7 +19,6 @@ class GameStateMain : BasicState
     private SkeletonAnimation spine_skin_store;
     private SkeletonAnimation spine_skin_choice;
     private SkeletonAnimation spine_type;
-    private bool is_vip_level_up_registered = false;
     /// <summary>
     /// The three animation lists are indexed by game.current_player_index, so each holds one entry
     /// per skin, four in all. The left/right handlers wrap that index within 0..3.
@@ -125,11 +124,7 @@ class GameStateMain : BasicState
 
         // LevelUP opens the VIP-up panel whenever the VIP level rises while this state is
         // registered.
-        if (!is_vip_level_up_registered)
-        {
-            Singleton<GameEventManager>.Instance.RegisterEvent(DEFINE.ON_VIP_LEVEL_UP, LevelUP, false);
-            is_vip_level_up_registered = true;
-        }
+        Singleton<GameEventManager>.Instance.RegisterEvent(DEFINE.ON_VIP_LEVEL_UP, LevelUP, false);
         int choose_index = game.current_player_index;
         // Returning players start on a skin picked from what they own. The cool-skin check is
         // tried first; -1 means it found none.
@@ -693,10 +688,6 @@ class GameStateMain : BasicState
 
     private void LevelUP()
     {
-        if (vipup == null)
-        {
-            return;
-        }
         // The panel is pre-set to the next level, capped, the same way as the VIP button. The
         // VIP-up popup opens only if it is not already open.
         currue_show_vip_level = Mathf.Min(Singleton<UserDBManager>.Instance.GetVipLevel() + 1, Singleton<MapConfigDataManager>.Instance.GetVipData().Count - 1);
@@ -887,6 +878,7 @@ class GameStateMain : BasicState
     public override void Exit()
     {
         base.Exit();
+        Singleton<GameEventManager>.Instance.UnRegisterEvent(DEFINE.ON_VIP_LEVEL_UP, LevelUP);
 
         if (home.gameObject != null)
         {
