@@ -116,7 +116,6 @@ namespace renrobex
 			catch(Exception)
 			{
 				CloseConnect();
-				IsConneted = false;
 				return false;
 			}
 			return true;
@@ -148,7 +147,6 @@ namespace renrobex
 				}
 				if (length < 0) {
 					CloseConnect();
-					IsConneted = false;
 					return;
 				}
 				byte[] body;
