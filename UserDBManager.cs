@@ -151,8 +151,8 @@ public class UserDBManager : Singleton<UserDBManager>
     }
 
     /// <summary>
-    /// Retries login with the user's id; it calls itself again on failure with no limit or
-    /// delay.
+    /// Retries login with the user's id a second later; it calls itself again on failure, so a
+    /// server that is down is asked once a second until it answers.
     /// </summary>
     public void LoginFailed()
     {
@@ -173,7 +173,7 @@ public class UserDBManager : Singleton<UserDBManager>
         headers.Add("pType", "2");
         headers.Add("content", channel);
         headers.Add("sign", AddUtils.SELRENIA_SIGN(channel));
-        game.SendHttpRequest("https://login.game-backend.example/user/1003", headers, LoginSuccess, LoginFailed);
+        InvokeDelegateManager.Instance.InvokeDelegate(() => game.SendHttpRequest("https://login.game-backend.example/user/1003", headers, LoginSuccess, LoginFailed), 1.0f);
     }
 
     public void GetDBData()

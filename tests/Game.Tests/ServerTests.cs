@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Net;
+using System.Threading;
 using System.Threading.Tasks;
 using renrobex;
 using UnityEngine;
@@ -73,11 +75,40 @@ namespace GameTests
         [Fact]
         public void A_new_player_whose_first_login_fails_logs_in_once_the_server_is_back()
         {
-            // Nothing answers the first login; the game tries again until the server is back.
+            // Another listener answers each login with 503 until 0.3 s after the first; the game tries again a
+            // second later, and again until the server is back.
             int port = server.Port;
             server.Stop();
-            Task.Delay(300).ContinueWith(_ => server.Start(port, Path.Combine(dir, "server")));
+            HttpListener rejecting = new HttpListener();
+            rejecting.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            rejecting.Start();
+            int attempts = 0;
+            new Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        HttpListenerContext login = rejecting.GetContext();
+                        login.Response.StatusCode = 503;
+                        login.Response.Close();
+                        if (Interlocked.Increment(ref attempts) == 1)
+                        {
+                            Task.Delay(300).ContinueWith(_ =>
+                            {
+                                rejecting.Close();
+                                server.Start(port, Path.Combine(dir, "server"));
+                            });
+                        }
+                    }
+                }
+                catch (Exception e) when (e is HttpListenerException || e is ObjectDisposedException)
+                {
+                }
+            }) { IsBackground = true }.Start();
             Assert.NotEmpty(Launch().userDBVO.user_id);
+            // 0.3 s is at most 30 frames, one second of game time: the first try and at most one retry.
+            Assert.InRange(attempts, 1, 2);
         }
 
         [Fact]
