@@ -5,13 +5,13 @@ using System.Threading;
 
 namespace Server
 {
-    static class AcceptLoop
+    public static class AcceptLoop
     {
         /// <summary>
         /// On a background thread, hands each accepted item to handle until accepting fails because the
         /// listener stopped (HttpListenerException and SocketException are Win32Exceptions).
         /// </summary>
-        internal static Thread Start<T>(Func<T> accept, Action<T> handle)
+        public static Thread Start<T>(Func<T> accept, Action<T> handle)
         {
             Thread thread = new Thread(() =>
             {

@@ -83,29 +83,19 @@ namespace GameTests
             rejecting.Prefixes.Add("http://127.0.0.1:" + port + "/");
             rejecting.Start();
             int attempts = 0;
-            new Thread(() =>
+            Server.AcceptLoop.Start(rejecting.GetContext, login =>
             {
-                try
+                login.Response.StatusCode = 503;
+                login.Response.Close();
+                if (Interlocked.Increment(ref attempts) == 1)
                 {
-                    while (true)
+                    Task.Delay(300).ContinueWith(_ =>
                     {
-                        HttpListenerContext login = rejecting.GetContext();
-                        login.Response.StatusCode = 503;
-                        login.Response.Close();
-                        if (Interlocked.Increment(ref attempts) == 1)
-                        {
-                            Task.Delay(300).ContinueWith(_ =>
-                            {
-                                rejecting.Close();
-                                server.Start(port, Path.Combine(dir, "server"));
-                            });
-                        }
-                    }
+                        rejecting.Close();
+                        server.Start(port, Path.Combine(dir, "server"));
+                    });
                 }
-                catch (Exception e) when (e is HttpListenerException || e is ObjectDisposedException)
-                {
-                }
-            }) { IsBackground = true }.Start();
+            });
             Assert.NotEmpty(Launch().userDBVO.user_id);
             // 0.3 s is at most 30 frames, one second of game time: the first try and at most one retry.
             Assert.InRange(attempts, 1, 2);
